@@ -1,0 +1,68 @@
+using System;
+using System.Text;
+
+namespace ZalveTia.Data
+{
+	public class GSOColorParticleEffector : GSOParticleEffector
+	{
+		public unsafe GSOColorParticleEffector(GSOColorParticleEffector effector)
+		{
+			bool flag = false;
+			try
+			{
+				this.m_pParticleEffector = GSC.gim(effector.gscHandle);
+				this.m_bDisposable = true;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		internal unsafe GSOColorParticleEffector(GSC.GSColorParticleEffector* pEffector, bool bCloned)
+		{
+			bool flag = false;
+			try
+			{
+				if (bCloned)
+				{
+					this.m_pParticleEffector = GSC.gim((GSC.GSParticleEffector*)pEffector);
+					this.m_bDisposable = true;
+					flag = true;
+				}
+				else
+				{
+					this.m_pParticleEffector = (GSC.GSParticleEffector*)pEffector;
+					this.m_bDisposable = false;
+					flag = true;
+				}
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe void SetColorChanged(float r, float g, float b, float a)
+		{
+			GSC.gii((GSC.GSColorParticleEffector*)this.m_pParticleEffector, r, g, b, a);
+		}
+
+		public override unsafe GSOParticleEffector Clone()
+		{
+			if (this.m_pParticleEffector == null)
+			{
+				throw new ObjectDisposedException("GSOColorParticleEffector", InternationalResources.GetString(InternationalResources.InnerHandelNull));
+			}
+			GSOColorParticleEffector result = new GSOColorParticleEffector(this);
+			return result;
+		}
+	}
+}

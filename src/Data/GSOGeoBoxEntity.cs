@@ -1,0 +1,80 @@
+namespace ZalveTia.Data
+{
+    public partial class GSOGeoBoxEntity : GSOGeoEntity
+    {
+        public double Length
+        {
+            get
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        return GSC.MethodsAdapter.gsGeoBoxEntity_getLength(
+                            (GSC.GSGeoBoxEntity*)m_pGeometry);
+                    return 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        GSC.MethodsAdapter.gsGeoBoxEntity_setLength(
+                            (GSC.GSGeoBoxEntity*)m_pGeometry, value);
+                }
+            }
+        }
+
+        public double Width
+        {
+            get
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        return GSC.MethodsAdapter.gsGeoBoxEntity_getWidth(
+                            (GSC.GSGeoBoxEntity*)m_pGeometry);
+                    return 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        GSC.MethodsAdapter.gsGeoBoxEntity_setWidth(
+                            (GSC.GSGeoBoxEntity*)m_pGeometry, value);
+                }
+            }
+        }
+
+        public double Height
+        {
+            get
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        return GSC.MethodsAdapter.gsGeoBoxEntity_getHeight(
+                            (GSC.GSGeoBoxEntity*)m_pGeometry);
+                    return 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        GSC.MethodsAdapter.gsGeoBoxEntity_setHeight(
+                            (GSC.GSGeoBoxEntity*)m_pGeometry, value);
+                }
+            }
+        }
+
+        public override GSOGeometry Clone()
+        {
+            GSOGeometry geometry = new GSOGeoBoxEntity(this);
+            return geometry;
+        }
+    };
+};

@@ -1,0 +1,68 @@
+namespace ZalveTia.Data
+{
+    public partial class GSOGeoPowerLineNode : GSOGeoEntity
+    {
+
+        public int NodeEntityCount
+        {
+            get
+            {
+                unsafe
+                {
+                    int count = GSC.MethodsAdapter.gsGeoPowerLineNode_getNodeEntityCount(
+                        (GSC.GSGeoPowerLineNode*)m_pGeometry);
+                    return count;
+                }
+            }
+        }
+
+        public GSOGeoEntity GetNodeEntityByID(int nID)
+        {
+            unsafe
+            {
+                GSC.GSGeoEntity* p = GSC.MethodsAdapter.gsGeoPowerLineNode_getNodeEntityByID(
+                    (GSC.GSGeoPowerLineNode*)m_pGeometry, nID);
+
+                if (p != null)
+                {
+                    GSOGeoEntity temp = new GSOGeoEntity(p, false);
+                    return temp;
+                }
+            }
+            return null;
+        }
+
+        public GSOGeoEntity GetNodeEntity(int index)
+        {
+            unsafe
+            {
+                GSC.GSGeoEntity* p = GSC.MethodsAdapter.gsGeoPowerLineNode_getNodeEntity(
+                    (GSC.GSGeoPowerLineNode*)m_pGeometry, index);
+
+                if (p != null)
+                {
+                    GSOGeoEntity temp = new GSOGeoEntity(p, false);
+                    return temp;
+                }
+            }
+            return null;
+        }
+
+        public void SetNodeTemplate(GSOPowerLineTemplate nodeTemplate)
+        {
+            unsafe
+            {
+                if (m_pGeometry != null && nodeTemplate != null && nodeTemplate.gscHandle != null)
+                    GSC.MethodsAdapter.gsGeoPowerLineNode_setNodeTemplate(
+                        (GSC.GSGeoPowerLineNode*)this.m_pGeometry,
+                        (GSC.GSPowerLineNodeTemplate*)nodeTemplate.gscHandle);
+            }
+        }
+
+        public override GSOGeometry Clone()
+        {
+            GSOGeometry geometry = new GSOGeoPowerLineNode(this);
+            return geometry;
+        }
+    };
+};

@@ -1,0 +1,80 @@
+namespace ZalveTia.Data
+{
+    public partial class GSOGeoSphereEntity : GSOGeoEntity
+    {
+        public double Radius
+        {
+            get
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        return GSC.MethodsAdapter.gsGeoSphereEntity_getRadius(
+                            (GSC.GSGeoSphereEntity*)m_pGeometry);
+                    return 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        GSC.MethodsAdapter.gsGeoSphereEntity_setRadius(
+                            (GSC.GSGeoSphereEntity*)m_pGeometry, value);
+                }
+            }
+        }
+
+        public int Stacks
+        {
+            get
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        return GSC.MethodsAdapter.gsGeoSphereEntity_getStacks(
+                            (GSC.GSGeoSphereEntity*)m_pGeometry);
+                    return 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        GSC.MethodsAdapter.gsGeoSphereEntity_setStacks(
+                            (GSC.GSGeoSphereEntity*)m_pGeometry, value);
+                }
+            }
+        }
+
+        public int Slices
+        {
+            get
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        return GSC.MethodsAdapter.gsGeoSphereEntity_getSlices(
+                            (GSC.GSGeoSphereEntity*)m_pGeometry);
+                    return 0;
+                }
+            }
+            set
+            {
+                unsafe
+                {
+                    if (m_pGeometry != null)
+                        GSC.MethodsAdapter.gsGeoSphereEntity_setSlices(
+                            (GSC.GSGeoSphereEntity*)m_pGeometry, value);
+                }
+            }
+        }
+
+        public override GSOGeometry Clone()
+        {
+            GSOGeometry geometry = new GSOGeoSphereEntity(this);
+            return geometry;
+        }
+    };
+};

@@ -1,0 +1,163 @@
+using System.Reflection;
+using System.Runtime.InteropServices;
+using GSC;
+
+namespace ZalveTia.Data
+{
+	[DefaultMember("Item")]
+	public partial class GSOGeoWater : GSOGeoPolygon3D
+	{
+		public unsafe double WaveSpeedX
+		{
+			get
+			{
+				double result;
+				if (this.m_pGeometry != null)
+				{
+					result = (double)Module1.gct((GSGeoWater*)this.m_pGeometry);
+				}
+				else
+				{
+					result = 0.0;
+				}
+				return result;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					Module1.gcs((GSGeoWater*)this.m_pGeometry, (float)value);
+				}
+			}
+		}
+
+		public unsafe double WaveSpeedY
+		{
+			get
+			{
+				double result;
+				if (this.m_pGeometry != null)
+				{
+					result = (double)Module1.gcr((GSGeoWater*)this.m_pGeometry);
+				}
+				else
+				{
+					result = 0.0;
+				}
+				return result;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					Module1.gcq((GSGeoWater*)this.m_pGeometry, (float)value);
+				}
+			}
+		}
+
+		public unsafe double WaveWidth
+		{
+			get
+			{
+				double result;
+				if (this.m_pGeometry != null)
+				{
+					result = (double)Module1.gcp((GSGeoWater*)this.m_pGeometry);
+				}
+				else
+				{
+					result = 0.0;
+				}
+				return result;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					Module1.gco((GSGeoWater*)this.m_pGeometry, (float)value);
+				}
+			}
+		}
+
+		public unsafe int LightType
+		{
+			get
+			{
+				int result;
+				if (this.m_pGeometry != null)
+				{
+					result = Module1.gcv((GSGeoWater*)this.m_pGeometry);
+				}
+				else
+				{
+					result = 0;
+				}
+				return result;
+			}
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					Module1.gcu((GSGeoWater*)this.m_pGeometry, value);
+				}
+			}
+		}
+
+		public unsafe bool ReflectSky
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				bool result;
+				if (this.m_pGeometry != null)
+				{
+					result = (Module1.gch((GSGeoWater*)this.m_pGeometry) != 0);
+				}
+				else
+				{
+					result = false;
+				}
+				return result;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					Module1.gcg((GSGeoWater*)this.m_pGeometry, value ? ((byte)1) : ((byte)0));
+				}
+			}
+		}
+
+		public unsafe bool UseWaveLOD
+		{
+			[return: MarshalAs(UnmanagedType.U1)]
+			get
+			{
+				bool result;
+				if (this.m_pGeometry != null)
+				{
+					result = (Module1.gcf((GSGeoWater*)this.m_pGeometry) != 0);
+				}
+				else
+				{
+					result = false;
+				}
+				return result;
+			}
+			[param: MarshalAs(UnmanagedType.U1)]
+			set
+			{
+				if (this.m_pGeometry != null)
+				{
+					Module1.gce((GSGeoWater*)this.m_pGeometry, value ? ((byte)1) : ((byte)0));
+				}
+			}
+		}
+
+		public override GSOGeometry Clone()
+		{
+			return new GSOGeoWater(this);
+		}
+	}
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Text;
+
+namespace ZalveTia.Data
+{
+	public class GSOIncreaseSizeParticleEffector : GSOParticleEffector
+	{
+		public unsafe GSOIncreaseSizeParticleEffector(GSOIncreaseSizeParticleEffector effector)
+		{
+			bool flag = false;
+			try
+			{
+				this.m_pParticleEffector = GSC.gim(effector.gscHandle);
+				this.m_bDisposable = true;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		internal unsafe GSOIncreaseSizeParticleEffector(GSC.GSIncreseSizeParticleEffector* pEffector, bool bCloned)
+		{
+			bool flag = false;
+			try
+			{
+				if (bCloned)
+				{
+					this.m_pParticleEffector = GSC.gim((GSC.GSParticleEffector*)pEffector);
+					this.m_bDisposable = true;
+					flag = true;
+				}
+				else
+				{
+					this.m_pParticleEffector = (GSC.GSParticleEffector*)pEffector;
+					this.m_bDisposable = false;
+					flag = true;
+				}
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe GSOPoint2d IncreasePerSecond
+		{
+			set
+			{
+				if (this.m_pParticleEffector != null)
+				{
+					GSC.gib((GSC.GSIncreseSizeParticleEffector*)this.m_pParticleEffector, (float)value.X, (float)value.Y);
+				}
+			}
+		}
+
+		public unsafe void SetIncreasePerSecond(float x, float y)
+		{
+			if (this.m_pParticleEffector != null)
+			{
+				GSC.gib((GSC.GSIncreseSizeParticleEffector*)this.m_pParticleEffector, x, y);
+			}
+		}
+
+		public override unsafe GSOParticleEffector Clone()
+		{
+			if (this.m_pParticleEffector == null)
+			{
+				throw new ObjectDisposedException("GSOIncreaseSizeParticleEffector", InternationalResources.GetString(InternationalResources.InnerHandelNull));
+			}
+			GSOParticleEffector result = new GSOIncreaseSizeParticleEffector(this);
+			return result;
+		}
+	}
+}

@@ -1,0 +1,52 @@
+using System;
+
+namespace ZalveTia.Data
+{
+    public partial class GSOPowerLineTemplate : IDisposable
+    {
+        private protected unsafe GSC.GSPowerLineTemplate* m_pPowerLineTemplate;
+
+        internal unsafe GSC.GSPowerLineTemplate* gscHandle
+        {
+            get
+            {
+                return m_pPowerLineTemplate;
+            }
+        }
+
+        ~GSOPowerLineTemplate()
+        {
+            Dispose(false);
+        }
+
+        public GSOPowerLineTemplate Clone()
+        {
+            GSOPowerLineTemplate template = new GSOPowerLineTemplate(this);
+            return template;
+        }
+
+        protected virtual void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                this.Dispose_Managed_Resources();
+            }
+            else
+            {
+                this.Dispose_Native_Resources();
+            }
+        }
+
+        public void Dispose()
+        {
+            this.Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        private void Dispose_Managed_Resources()
+        {
+        this.Dispose_Native_Resources();
+        }
+
+    };
+};

@@ -1,0 +1,87 @@
+using System;
+using System.Text;
+
+namespace ZalveTia.Data
+{
+	public class GSORotParticleEffector : GSOParticleEffector
+	{
+		public unsafe GSORotParticleEffector(GSORotParticleEffector effector)
+		{
+			bool flag = false;
+			try
+			{
+				this.m_pParticleEffector = GSC.gim(effector.gscHandle);
+				this.m_bDisposable = true;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		internal unsafe GSORotParticleEffector(GSC.GSRotParticleEffector* pEffector, bool bCloned)
+		{
+			bool flag = false;
+			try
+			{
+				if (bCloned)
+				{
+					this.m_pParticleEffector = GSC.gim((GSC.GSParticleEffector*)pEffector);
+					this.m_bDisposable = true;
+					flag = true;
+				}
+				else
+				{
+					this.m_pParticleEffector = (GSC.GSParticleEffector*)pEffector;
+					this.m_bDisposable = false;
+					flag = true;
+				}
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe float Rotation
+		{
+			get
+			{
+				float result;
+				if (this.m_pParticleEffector != null)
+				{
+					result = GSC.ghz((GSC.GSRotParticleEffector*)this.m_pParticleEffector);
+				}
+				else
+				{
+					result = 0f;
+				}
+				return result;
+			}
+			set
+			{
+				if (this.m_pParticleEffector != null)
+				{
+					GSC.ghy((GSC.GSRotParticleEffector*)this.m_pParticleEffector, value);
+				}
+			}
+		}
+
+		public override unsafe GSOParticleEffector Clone()
+		{
+			if (this.m_pParticleEffector == null)
+			{
+				throw new ObjectDisposedException("GSORotParticleEffector", InternationalResources.GetString(InternationalResources.InnerHandelNull));
+			}
+			GSOParticleEffector result = new GSORotParticleEffector(this);
+			return result;
+		}
+	}
+}

@@ -1,0 +1,82 @@
+using System;
+using System.Text;
+
+namespace ZalveTia.Data
+{
+	public class GSOScaleParticleEffector : GSOParticleEffector
+	{
+		public unsafe GSOScaleParticleEffector(GSOScaleParticleEffector effector)
+		{
+			bool flag = false;
+			try
+			{
+				this.m_pParticleEffector = GSC.gim(effector.gscHandle);
+				this.m_bDisposable = true;
+				flag = true;
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		internal unsafe GSOScaleParticleEffector(GSC.GSScaleParticleEffector* pEffector, bool bCloned)
+		{
+			bool flag = false;
+			try
+			{
+				if (bCloned)
+				{
+					this.m_pParticleEffector = GSC.gim((GSC.GSParticleEffector*)pEffector);
+					this.m_bDisposable = true;
+					flag = true;
+				}
+				else
+				{
+					this.m_pParticleEffector = (GSC.GSParticleEffector*)pEffector;
+					this.m_bDisposable = false;
+					flag = true;
+				}
+			}
+			finally
+			{
+				if (!flag)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
+		public unsafe GSOPoint2d Scale
+		{
+			set
+			{
+				if (this.m_pParticleEffector != null)
+				{
+					GSC.gie((GSC.GSScaleParticleEffector*)this.m_pParticleEffector, (float)value.X, (float)value.Y);
+				}
+			}
+		}
+
+		public unsafe void SetScale(float x, float y)
+		{
+			if (this.m_pParticleEffector != null)
+			{
+				GSC.gie((GSC.GSScaleParticleEffector*)this.m_pParticleEffector, x, y);
+			}
+		}
+
+		public override unsafe GSOParticleEffector Clone()
+		{
+			if (this.m_pParticleEffector == null)
+			{
+				throw new ObjectDisposedException("GSOScaleParticleEffector", InternationalResources.GetString(InternationalResources.InnerHandelNull));
+			}
+			GSOParticleEffector result = new GSOScaleParticleEffector(this);
+			return result;
+		}
+	}
+}

@@ -1,0 +1,155 @@
+namespace ZalveTia.Data
+{
+    //
+    // 摘要:
+    //     GSOStyle3D 二三维场景中对象的样式基类。
+    public class GSOStyle3D : GSOStyle
+    {
+        //
+        // 摘要:
+        //     是否启用深度测试。
+        public unsafe bool UsingDepthTest
+        {
+            get
+            {
+                bool result;
+                if (m_pStyle != null)
+                {
+                    result = ((Module1.gtx((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                }
+                else
+                {
+                    result = false;
+                }
+                return result;
+            }
+            set
+            {
+                if (m_pStyle != null)
+                {
+                    Module1.gty((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                }
+            }
+        }
+
+        //
+        // 摘要:
+        //     是否使用纹理。
+        public unsafe bool UsingTexture
+        {
+            get
+            {
+                bool result;
+                if (m_pStyle != null)
+                {
+                    result = ((Module1.gtw((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                }
+                else
+                {
+                    result = true;
+                }
+                return result;
+            }
+            set
+            {
+                if (m_pStyle != null)
+                {
+                    Module1.gtv((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                }
+            }
+        }
+
+        //
+        // 摘要:
+        //     是否启用光照。
+        public unsafe bool UsingLight
+        {
+            get
+            {
+                bool result;
+                if (m_pStyle != null)
+                {
+                    result = ((Module1.gtu((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                }
+                else
+                {
+                    result = true;
+                }
+                return result;
+            }
+            set
+            {
+                if (m_pStyle != null)
+                {
+                    Module1.gtt((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                }
+            }
+        }
+
+        //
+        // 摘要:
+        //     是否启用单色设置。
+        public unsafe bool UsingSingleColor
+        {
+            get
+            {
+                bool result;
+                if (m_pStyle != null)
+                {
+                    result = ((Module1.gts((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                }
+                else
+                {
+                    result = true;
+                }
+                return result;
+            }
+            set
+            {
+                if (m_pStyle != null)
+                {
+                    Module1.gtr((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                }
+            }
+        }
+
+        //
+        // 摘要:
+        //     是否双面图元。
+        public unsafe bool UsingBothFace
+        {
+            get
+            {
+                bool result;
+                if (m_pStyle != null)
+                {
+                    result = ((Module1.gtq((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                }
+                else
+                {
+                    result = true;
+                }
+                return result;
+            }
+            set
+            {
+                if (m_pStyle != null)
+                {
+                    Module1.gtp((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                }
+            }
+        }
+
+        //
+        // 摘要:
+        //     克隆当前的几何样式对象对象。
+        //
+        // 返回结果:
+        //     Object类型的克隆对象。
+        public override GSOStyle Clone()
+        {
+            GSOStyle gSOStyle = null;
+            return gSOStyle;
+        }
+    }
+}
