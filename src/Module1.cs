@@ -3,9 +3,8 @@ using System.Runtime.InteropServices;
 using System.Security;
 
 internal partial class Module1 {
-	[DllImport("", CallingConvention = CallingConvention.Cdecl, EntryPoint = "", SetLastError = true)]
+	[DllImport("libc", CallingConvention = CallingConvention.Cdecl, EntryPoint = "free", SetLastError = true)]
 	[SuppressUnmanagedCodeSecurity]
-	[MethodImpl(MethodImplOptions.Unmanaged)]
 	public static extern unsafe void delete(void* p0);
 	
 	internal static unsafe std.lq* cdh(std.lq* a, std.lq* _Right) {

@@ -5,6 +5,11 @@ namespace ZalveTia.Data
 {
 	public class GSOColorParticleEffector : GSOParticleEffector
 	{
+		public unsafe GSOColorParticleEffector() : this(GSC.MethodsAdapter.gsColorParticleEffector_create(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
 		public unsafe GSOColorParticleEffector(GSOColorParticleEffector effector)
 		{
 			bool flag = false;

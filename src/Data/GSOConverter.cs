@@ -6,6 +6,11 @@ namespace ZalveTia.Data
 
     internal static class GSOConverter
     {
+        internal static unsafe string ToString(GSC.GSString* str)
+        {
+            return GSC.gsStringGet(str);
+        }
+
         public static unsafe GSOPoint2d ToPoint2d(GSC.GSPoint2d* point)
         {
             return new GSOPoint2d((double) point->x, (double) point->y);

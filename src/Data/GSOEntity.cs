@@ -4,6 +4,15 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoCylinderEntity : GSOGeoEntity
     {
+        public unsafe GSOGeoCylinderEntity() : this(GSC.MethodsAdapter.gsGeoCylinderEntity_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoCylinderEntity(GSOGeoCylinderEntity entity) : base((GSC.GSGeoEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoCylinderEntity(GSC.GSGeoCylinderEntity* pEntity, bool bCloned) : base((GSC.GSGeoEntity*)pEntity, bCloned) { }
+
         public unsafe double Radius
         {
             get
@@ -70,6 +79,15 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoFrustumEntity : GSOGeoEntity
     {
+        public unsafe GSOGeoFrustumEntity() : this(GSC.MethodsAdapter.gsGeoFrustumEntity_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoFrustumEntity(GSOGeoFrustumEntity entity) : base((GSC.GSGeoEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoFrustumEntity(GSC.GSGeoFrustumEntity* pEntity, bool bCloned) : base((GSC.GSGeoEntity*)pEntity, bCloned) { }
+
         public unsafe double BottomRadius
         {
             get
@@ -155,6 +173,15 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoEllipCylinderEntity : GSOGeoEntity
     {
+        public unsafe GSOGeoEllipCylinderEntity() : this(GSC.MethodsAdapter.gsGeoEllipCylinderEntity_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoEllipCylinderEntity(GSOGeoEllipCylinderEntity entity) : base((GSC.GSGeoEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoEllipCylinderEntity(GSC.GSGeoEllipCylinderEntity* pEntity, bool bCloned) : base((GSC.GSGeoEntity*)pEntity, bCloned) { }
+
         public unsafe double XRadius
         {
             get
@@ -240,6 +267,15 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoEllipFrustumEntity : GSOGeoEntity
     {
+        public unsafe GSOGeoEllipFrustumEntity() : this(GSC.MethodsAdapter.gsGeoEllipFrustumEntity_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoEllipFrustumEntity(GSOGeoEllipFrustumEntity entity) : base((GSC.GSGeoEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoEllipFrustumEntity(GSC.GSGeoEllipFrustumEntity* pEntity, bool bCloned) : base((GSC.GSGeoEntity*)pEntity, bCloned) { }
+
         public unsafe double BottomXRadius
         {
             get
@@ -363,6 +399,15 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoRangeEllipsoidEntity : GSOGeoEllipsoidEntity
     {
+        public unsafe GSOGeoRangeEllipsoidEntity() : this(GSC.MethodsAdapter.gsGeoRangeEllipsoidEntity_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoRangeEllipsoidEntity(GSOGeoRangeEllipsoidEntity entity) : base((GSC.GSGeoEllipsoidEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoRangeEllipsoidEntity(GSC.GSGeoRangeEllipsoidEntity* pEntity, bool bCloned) : base((GSC.GSGeoEllipsoidEntity*)pEntity, bCloned) { }
+
         public unsafe double StartLon
         {
             get
@@ -448,6 +493,15 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoRangeEllipCylinderEntity : GSOGeoEllipCylinderEntity
     {
+        public unsafe GSOGeoRangeEllipCylinderEntity() : this(GSC.MethodsAdapter.gsGeoRangeEllipCylinderEntity_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoRangeEllipCylinderEntity(GSOGeoRangeEllipCylinderEntity entity) : base((GSC.GSGeoEllipCylinderEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoRangeEllipCylinderEntity(GSC.GSGeoRangeEllipCylinderEntity* pEntity, bool bCloned) : base((GSC.GSGeoEllipCylinderEntity*)pEntity, bCloned) { }
+
         public unsafe double StartAngle
         {
             get
@@ -495,6 +549,15 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoRangeEllipFrustumEntity : GSOGeoEllipFrustumEntity
     {
+        public unsafe GSOGeoRangeEllipFrustumEntity() : this(GSC.MethodsAdapter.gsGeoRangeEllipFrustumEntity_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoRangeEllipFrustumEntity(GSOGeoRangeEllipFrustumEntity entity) : base((GSC.GSGeoEllipFrustumEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoRangeEllipFrustumEntity(GSC.GSGeoRangeEllipFrustumEntity* pEntity, bool bCloned) : base((GSC.GSGeoEllipFrustumEntity*)pEntity, bCloned) { }
+
         public unsafe double StartAngle
         {
             get

@@ -2,6 +2,11 @@ namespace ZalveTia.Data
 {
     public class GSOExtendSectionLineStyle3D : GSOLineStyle3D
     {
+        public unsafe GSOExtendSectionLineStyle3D() : this(GSC.MethodsAdapter.gsExtendSectionLineStyle3D_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
         public GSOExtendSectionLineStyle3D(GSOExtendSectionLineStyle3D style3D)
         {
             bool bException = false;
@@ -258,7 +263,7 @@ namespace ZalveTia.Data
             {
                 if (m_pStyle != null)
                 {
-                    GSC.GSPoint3dArray* point = GSC.MethodsAdapter.gsGeoExtendSectionLineStyle3D_getSectionPoints(
+                    GSC.GSPoint3ds* point = GSC.MethodsAdapter.gsGeoExtendSectionLineStyle3D_getSectionPoints(
                         (GSC.GSExtendSectionLineStyle3D*)m_pStyle);
                     return GSOConverter.ToPoint3ds(point);
 

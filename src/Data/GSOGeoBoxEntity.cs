@@ -2,6 +2,15 @@ namespace ZalveTia.Data
 {
     public partial class GSOGeoBoxEntity : GSOGeoEntity
     {
+        public unsafe GSOGeoBoxEntity() : this(GSC.MethodsAdapter.gsGeoBoxEntity_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoBoxEntity(GSOGeoBoxEntity entity) : base((GSC.GSGeoEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoBoxEntity(GSC.GSGeoBoxEntity* pEntity, bool bCloned) : base((GSC.GSGeoEntity*)pEntity, bCloned) { }
+
         public double Length
         {
             get

@@ -2,6 +2,15 @@ namespace ZalveTia.Data
 {
     public partial class GSOGeoDynamicRoute : GSOGeometry
     {
+        public unsafe GSOGeoDynamicRoute() : this(GSC.MethodsAdapter.gsGeoDynamicRoute_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoDynamicRoute(GSOGeoDynamicRoute route) : base(route.gscHandle, true) { }
+
+        internal unsafe GSOGeoDynamicRoute(GSC.GSGeoDynamicRoute* pRoute, bool bCloned) : base((GSC.GSGeometry*)pRoute, bCloned) { }
+
         public GSOGeometry ActorGeometry
         {
             get

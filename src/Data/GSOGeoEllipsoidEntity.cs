@@ -2,6 +2,15 @@ namespace ZalveTia.Data
 {
     public partial class GSOGeoEllipsoidEntity : GSOGeoEntity
     {
+        public unsafe GSOGeoEllipsoidEntity() : this(GSC.MethodsAdapter.gsGeoEllipsoidEntity_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoEllipsoidEntity(GSOGeoEllipsoidEntity entity) : base((GSC.GSGeoEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoEllipsoidEntity(GSC.GSGeoEllipsoidEntity* pEntity, bool bCloned) : base((GSC.GSGeoEntity*)pEntity, bCloned) { }
+
         public double XRadius
         {
             get

@@ -1,9 +1,13 @@
-using GSC;
+using static GSC;
 
 namespace ZalveTia.Data
 {
 	public partial class GSOGeoEntity : GSOGeometry
 	{
+		public unsafe GSOGeoEntity(GSOGeoEntity entity) : base(entity.gscHandle, true) { }
+
+		internal unsafe GSOGeoEntity(GSGeoEntity* pEntity, bool bCloned) : base((GSGeometry*)pEntity, bCloned) { }
+
 		public unsafe double PositionX
 		{
 			get

@@ -4,6 +4,15 @@ namespace ZalveTia.Data
 
     public partial class GSOGeoFrameAnimation : GSOGeoEntity
     {
+        public unsafe GSOGeoFrameAnimation(string filePath, string md2TexturePath) : this(GSC.MethodsAdapter.gsGeoFrameAnimation_create(filePath, md2TexturePath), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoFrameAnimation(GSOGeoFrameAnimation entity) : base((GSC.GSGeoEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoFrameAnimation(GSC.GSGeoFrameAnimation* pEntity, bool bCloned) : base((GSC.GSGeoEntity*)pEntity, bCloned) { }
+
         public unsafe string FilePath
         {
             get

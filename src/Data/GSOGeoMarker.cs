@@ -1,9 +1,18 @@
-using GSC;
+using static GSC;
 
 namespace ZalveTia.Data
 {
 	public partial class GSOGeoMarker : GSOGeoPoint3D
 	{
+		public unsafe GSOGeoMarker() : this(GSC.MethodsAdapter.gsGeoMarker_create(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
+		public unsafe GSOGeoMarker(GSOGeoMarker marker) : base((GSGeoPoint3D*)marker.gscHandle, true) { }
+
+		internal unsafe GSOGeoMarker(GSGeoMarker* pMarker, bool bCloned) : base((GSGeoPoint3D*)pMarker, bCloned) { }
+
 		public unsafe string Text
 		{
 			get

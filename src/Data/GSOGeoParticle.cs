@@ -2,6 +2,15 @@ namespace ZalveTia.Data
 {
     public partial class GSOGeoParticle : GSOGeoFX
     {
+        public unsafe GSOGeoParticle() : this(GSC.MethodsAdapter.gsGeoFXParticle_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoParticle(GSOGeoParticle particle) : base((GSC.GSGeoFX*)particle.gscHandle, true) { }
+
+        internal unsafe GSOGeoParticle(GSC.GSGeoFXParticle* pParticle, bool bCloned) : base((GSC.GSGeoFX*)pParticle, bCloned) { }
+
         public unsafe void AddEmitter(GSOParticleEmitter color)
         {
             if (base.m_pGeometry != null)

@@ -2,6 +2,15 @@ namespace ZalveTia.Data
 {
     public partial class GSOGeoPowerLine : GSOGeometry
     {
+        public unsafe GSOGeoPowerLine() : this(GSC.MethodsAdapter.gsGeoPowerLine_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoPowerLine(GSOGeoPowerLine line) : base(line.gscHandle, true) { }
+
+        internal unsafe GSOGeoPowerLine(GSC.GSGeoPowerLine* pLine, bool bCloned) : base((GSC.GSGeometry*)pLine, bCloned) { }
+
         public int NodeCount
         {
             get

@@ -2,6 +2,10 @@ namespace ZalveTia.Data
 {
     public partial class GSOGeoPowerLineLink : GSOGeometry
     {
+        public unsafe GSOGeoPowerLineLink(GSOGeoPowerLineLink link) : base(link.gscHandle, true) { }
+
+        internal unsafe GSOGeoPowerLineLink(GSC.GSGeoPowerLineLink* pLink, bool bCloned) : base((GSC.GSGeometry*)pLink, bCloned) { }
+
         public GSOElecLineStyle3D LinkLineStyle
         {
             get

@@ -2,6 +2,15 @@ namespace ZalveTia.Data
 {
     public partial class GSOGeoPowerLineNode : GSOGeoEntity
     {
+        public unsafe GSOGeoPowerLineNode() : this(GSC.MethodsAdapter.gsGeoPowerLineNode_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoPowerLineNode(GSOGeoPowerLineNode node) : base((GSC.GSGeoEntity*)node.gscHandle, true) { }
+
+        internal unsafe GSOGeoPowerLineNode(GSC.GSGeoPowerLineNode* pNode, bool bCloned) : base((GSC.GSGeoEntity*)pNode, bCloned) { }
+
 
         public int NodeEntityCount
         {

@@ -2,6 +2,15 @@ namespace ZalveTia.Data
 {
     public partial class GSOGeoSphereEntity : GSOGeoEntity
     {
+        public unsafe GSOGeoSphereEntity() : this(GSC.MethodsAdapter.gsGeoSphereEntity_create(), false)
+        {
+            m_bDisposable = true;
+        }
+
+        public unsafe GSOGeoSphereEntity(GSOGeoSphereEntity entity) : base((GSC.GSGeoEntity*)entity.gscHandle, true) { }
+
+        internal unsafe GSOGeoSphereEntity(GSC.GSGeoSphereEntity* pEntity, bool bCloned) : base((GSC.GSGeoEntity*)pEntity, bCloned) { }
+
         public double Radius
         {
             get

@@ -1,12 +1,21 @@
 using System.Reflection;
 using System.Runtime.InteropServices;
-using GSC;
+using static GSC;
 
 namespace ZalveTia.Data
 {
 	[DefaultMember("Item")]
 	public partial class GSOGeoWater : GSOGeoPolygon3D
 	{
+		public unsafe GSOGeoWater() : this(GSC.MethodsAdapter.gsGeoWater_create(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
+		public unsafe GSOGeoWater(GSOGeoWater water) : base((GSGeoPolygon3D*)water.gscHandle, true) { }
+
+		internal unsafe GSOGeoWater(GSGeoWater* pWater, bool bCloned) : base((GSGeoPolygon3D*)pWater, bCloned) { }
+
 		public unsafe double WaveSpeedX
 		{
 			get

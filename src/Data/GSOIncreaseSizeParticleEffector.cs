@@ -5,6 +5,11 @@ namespace ZalveTia.Data
 {
 	public class GSOIncreaseSizeParticleEffector : GSOParticleEffector
 	{
+		public unsafe GSOIncreaseSizeParticleEffector() : this(GSC.MethodsAdapter.gsIncreseSizeParticleEffector_create(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
 		public unsafe GSOIncreaseSizeParticleEffector(GSOIncreaseSizeParticleEffector effector)
 		{
 			bool flag = false;

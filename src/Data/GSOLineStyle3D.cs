@@ -8,6 +8,15 @@ namespace ZalveTia.Data
     //     GSOLineStyle3D 二三维场景的线几何样式类。
     public class GSOLineStyle3D : GSOStyle3D
     {
+        public unsafe GSOLineStyle3D()
+        {
+            if (GetType() == typeof(GSOLineStyle3D))
+            {
+                m_pStyle = (GSC.GSStyle*)GSC.MethodsAdapter.gsLineStyle3D_create();
+                m_bDisposable = true;
+            }
+        }
+
         //
         // 摘要:
         //     初始化一个新的GSOLineStyle3D对象。

@@ -2,6 +2,15 @@ namespace ZalveTia.Data
 {
     public partial class GSOPipeLineStyle3D : GSOLineStyle3D
     {
+        public unsafe GSOPipeLineStyle3D()
+        {
+            if (GetType() == typeof(GSOPipeLineStyle3D))
+            {
+                m_pStyle = (GSC.GSStyle*)GSC.MethodsAdapter.gsPipeLineStyle3D_create();
+                m_bDisposable = true;
+            }
+        }
+
         public GSOPipeLineStyle3D(GSOPipeLineStyle3D style3D)
         {
             bool bException = false;

@@ -14,6 +14,16 @@ namespace ZalveTia.Data
             }
         }
 
+        public unsafe GSOPowerLineTemplate()
+        {
+            m_pPowerLineTemplate = GSC.MethodsAdapter.gsPowerLineTemplate_create();
+        }
+
+        public unsafe GSOPowerLineTemplate(GSOPowerLineTemplate template)
+        {
+            m_pPowerLineTemplate = GSC.MethodsAdapter.gsPowerLineTemplate_clone(template.gscHandle);
+        }
+
         ~GSOPowerLineTemplate()
         {
             Dispose(false);
@@ -46,6 +56,15 @@ namespace ZalveTia.Data
         private void Dispose_Managed_Resources()
         {
         this.Dispose_Native_Resources();
+        }
+
+        private unsafe void Dispose_Native_Resources()
+        {
+            if (m_pPowerLineTemplate != null)
+            {
+                GSC.MethodsAdapter.gsPowerLineTemplate_release(m_pPowerLineTemplate);
+            }
+            m_pPowerLineTemplate = null;
         }
 
     };

@@ -1,6 +1,6 @@
 namespace ZalveTia.Data
 {
-    using ZalveTia.Data.GSC;
+    using static GSC;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -10,6 +10,11 @@ namespace ZalveTia.Data
     /// </summary>
     unsafe public class GSORingParticleEmitter : GSOPointParticleEmitter
     {
+        public GSORingParticleEmitter() : this(GSC.MethodsAdapter.gsRingParticleEmitter_create(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
         /// <summary>
         /// Copy constructor of class GSORingParticleEmitter, by which can easily create GSORingParticleEmitter 
         /// from another GSORingParticleEmitter object.

@@ -5,6 +5,11 @@ namespace ZalveTia.Data
 {
 	public class GSORotParticleEffector : GSOParticleEffector
 	{
+		public unsafe GSORotParticleEffector() : this(GSC.MethodsAdapter.gsRotParticleEffector_create(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
 		public unsafe GSORotParticleEffector(GSORotParticleEffector effector)
 		{
 			bool flag = false;

@@ -5,6 +5,11 @@ namespace ZalveTia.Data
 {
 	public class GSOScaleParticleEffector : GSOParticleEffector
 	{
+		public unsafe GSOScaleParticleEffector() : this(GSC.MethodsAdapter.gsScaleParticleEffector_create(), false)
+		{
+			this.m_bDisposable = true;
+		}
+
 		public unsafe GSOScaleParticleEffector(GSOScaleParticleEffector effector)
 		{
 			bool flag = false;

@@ -1,6 +1,6 @@
 namespace ZalveTia.Data
 {
-    using ZalveTia.Data.GSC;
+    using static GSC;
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
@@ -10,6 +10,11 @@ namespace ZalveTia.Data
     /// </summary>
     unsafe public class GSOSphereParticleEmitter : GSORingParticleEmitter
     {
+        public GSOSphereParticleEmitter() : this(GSC.MethodsAdapter.gsSphereParticleEmitter_create(), false)
+        {
+            this.m_bDisposable = true;
+        }
+
         /// <summary>
         /// Copy constructor of class GSOSphereParticleEmitter, by which can easily create GSOSphereParticleEmitter 
         /// from another GSOSphereParticleEmitter object.

@@ -5,6 +5,15 @@ namespace ZalveTia.Data
     //     GSOStyle3D 二三维场景中对象的样式基类。
     public class GSOStyle3D : GSOStyle
     {
+        public unsafe GSOStyle3D()
+        {
+            if (GetType() == typeof(GSOStyle3D))
+            {
+                m_pStyle = (GSC.GSStyle*)GSC.MethodsAdapter.gsStyle3D_create();
+                m_bDisposable = true;
+            }
+        }
+
         //
         // 摘要:
         //     是否启用深度测试。

@@ -9,6 +9,11 @@ namespace ZalveTia.Data
 	/// </summary>
 	public unsafe class GSOMoveParticleEffector : GSOParticleEffector
 	{
+		public GSOMoveParticleEffector() : this(GSC.MethodsAdapter.gsMoveParticleEffector_create(), false)
+		{
+			m_bDisposable = true;
+		}
+
 		/// <summary>
         /// Initializes a new instance of the <see cref="GSOMoveParticleEffector" /> class with a copy of a given <see cref="GSOMoveParticleEffector" />.
 		/// </summary>
@@ -191,6 +196,11 @@ namespace ZalveTia.Data
 	/// </summary>
 	public unsafe class GSOCentripParticleEffector : GSOParticleEffector
     {
+		public GSOCentripParticleEffector() : this(GSC.MethodsAdapter.gsCentripParticleEffector_create(), false)
+		{
+			m_bDisposable = true;
+		}
+
 		/// <summary>
         /// Initializes a new instance of the <see cref="GSOCentripParticleEffector" /> class with a copy of a given <see cref="GSOCentripParticleEffector" />.
 		/// </summary>
@@ -255,6 +265,11 @@ namespace ZalveTia.Data
 	/// </summary>
 	public unsafe class GSOPathParticleEffector : GSOParticleEffector
 	{
+		public GSOPathParticleEffector() : this(GSC.MethodsAdapter.gsPathParticleEffector_create(), false)
+		{
+			m_bDisposable = true;
+		}
+
 		/// <summary>
         /// Initializes a new instance of the <see cref="GSOPathParticleEffector" /> class with a copy of a given <see cref="GSOPathParticleEffector" />.
 		/// </summary>
@@ -321,6 +336,11 @@ namespace ZalveTia.Data
 	/// </summary>
 	public unsafe class GSODeflectorPlaneParticleEffector : GSOParticleEffector
     {
+		public GSODeflectorPlaneParticleEffector() : this(GSC.MethodsAdapter.gsDeflectorPlaneParticleEffector_create(), false)
+		{
+			m_bDisposable = true;
+		}
+
 		/// <summary>
         /// Initializes a new instance of the <see cref="GSODeflectorPlaneParticleEffector" /> class with a copy of a given <see cref="GSODeflectorPlaneParticleEffector" />.
 		/// </summary>
@@ -386,6 +406,15 @@ namespace ZalveTia.Data
    	/// </summary>
 	public unsafe class GSOPointParticleEmitter : GSOParticleEmitter
 	{
+		public GSOPointParticleEmitter()
+		{
+			if (GetType() == typeof(GSOPointParticleEmitter))
+			{
+				m_pParticleEmitter = (GSC.GSParticleEmitter*)GSC.MethodsAdapter.gsPointParticleEmitter_create();
+				m_bDisposable = true;
+			}
+		}
+
 		/// <summary>
         /// Initializes a new instance of the <see cref="GSOPointParticleEmitter" /> class with a copy of a given <see cref="GSOPointParticleEmitter" />.
 		/// </summary>
@@ -475,6 +504,11 @@ namespace ZalveTia.Data
 	/// </summary>
 	public unsafe class GSORectParticleEmitter : GSOPointParticleEmitter
 	{
+		public GSORectParticleEmitter() : this(GSC.MethodsAdapter.gsRectParticleEmitter_create(), false)
+		{
+			m_bDisposable = true;
+		}
+
  
 
 		/// <summary>
@@ -589,6 +623,11 @@ namespace ZalveTia.Data
 	/// </summary>
 	public unsafe class GSOBoxParticleEmitter : GSORectParticleEmitter
 	{
+		public GSOBoxParticleEmitter() : this(GSC.MethodsAdapter.gsBoxParticleEmitter_create(), false)
+		{
+			m_bDisposable = true;
+		}
+
 
 		/// <summary>
         /// Initializes a new instance of the <see cref="GSOBoxParticleEmitter" /> class with a copy of a given <see cref="GSOBoxParticleEmitter" />.

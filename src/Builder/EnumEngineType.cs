@@ -1,0 +1,6 @@
+namespace ZalveTia.Builder
+{
+    public enum EnumEngineType
+    {
+    }
+}
