@@ -163,7 +163,7 @@ internal static unsafe partial class GSC
     internal static void gsAddRef(GSObjectHeader* p)
     {
         if (p != null)
-            p->m_nRefCount++;
+            System.Threading.Interlocked.Increment(ref p->m_nRefCount);
     }
 
     // Gives an independent copy with a reference count of 1.
@@ -182,7 +182,7 @@ internal static unsafe partial class GSC
     // Drops one reference; at zero, releases what the object holds and frees it.
     internal static void gsRelease(GSObjectHeader* p)
     {
-        if (p == null || --p->m_nRefCount > 0)
+        if (p == null || System.Threading.Interlocked.Decrement(ref p->m_nRefCount) > 0)
             return;
         gsReleaseOwned(p);
         NativeMemory.Free(p);

@@ -1,10 +1,9 @@
 // Replacement for the Microsoft C++ standard library: the std types that Module1's vector and list code names; not the real library.
 // Sizes are those of the 32-bit module (VC9, checked iterators); callers reach the fields by offset:
-//   container base (_Container_base_aux_alloc_real): +0 owned auxiliary pointer, +4 its allocator           (8 bytes)
-//   vector: base, +8 allocator, +12 first, +16 last, +20 end                                                  (24 bytes)
-//   list:   base, +8/+12/+16 node, pointer and value allocators, +20 head node, +24 size                       (28 bytes)
-//   iterator: +0 container, +4 pointer                                                                         (8 bytes)
-//   allocator: empty                                                                                           (1 byte)
+//   container base (_Container_base_aux_alloc_real, 8 bytes): +0 owned auxiliary pointer, +4 its allocator;
+//   vector (24): base, +8 allocator, +12 first, +16 last, +20 end;
+//   list (28): base, +8/+12/+16 node, pointer and value allocators, +20 head node, +24 size;
+//   iterator (8): +0 container, +4 pointer; allocator: empty.
 #pragma warning disable CS8981 // the module's two-letter type names
 
 namespace std
