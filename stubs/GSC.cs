@@ -13,7 +13,7 @@ internal static unsafe partial class GSC
         GeoEllipsoidEntity, GeoRangeEllipsoidEntity, GeoRangeEllipCylinderEntity, GeoRangeEllipFrustumEntity,
         GeoBoxEntity, GeoSphereEntity, GeoGroupEntity, GeoFrameAnimation, GeoFX, GeoSpark, GeoFXParticle,
         GeoLinkLine, GeoPowerLineNode, GeoPowerLineLink, GeoPowerLine, GeoDynamicRoute, Route,
-        GeoPoint3D, GeoMarker, GeoDynamicMarker, GeoDynamicPoint3D, GeoPolygon3D, GeoWater, GeoDynamicImagePolygon3D,
+        GeoMarker, GeoDynamicMarker, GeoDynamicPoint3D, GeoWater, GeoDynamicImagePolygon3D,
         Style3D, LineStyle3D, PipeLineStyle3D, ElecLineStyle3D, ExtendSectionLineStyle3D,
         PointParticleEmitter, RectParticleEmitter, BoxParticleEmitter, RingParticleEmitter, SphereParticleEmitter,
         MoveParticleEffector, CentripParticleEffector, PathParticleEffector, DeflectorPlaneParticleEffector,
