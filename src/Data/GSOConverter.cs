@@ -46,7 +46,7 @@ namespace ZalveTia.Data
 
         public static Color ToColor(uint color)
         {
-            return Color.FromArgb((int) Module1.pgsColorGetR(color), (int) Module1.pgsColorGetG(color), (int) Module1.pgsColorGetB(color), (int) Module1.pgsColorGetA(color));
+            return Color.FromArgb((int) Module1.pgsColorGetA(color), (int) Module1.pgsColorGetR(color), (int) Module1.pgsColorGetG(color), (int) Module1.pgsColorGetB(color));
         }
 
         public static uint ToGSColor(Color color)

@@ -38,4 +38,11 @@ public class EnvironmentTests
         param.PipeCornerSlice = 6;
         Assert.Equal(("water", 0.75, Color.Blue, 24, 6), (param.PipeName, param.PipeRadius, param.PipeColor, param.PipeSlice, param.PipeCornerSlice));
     }
+
+    [Fact] // engine colours, as the converter reads them
+    public void ConverterKeepsEachColourChannel()
+    {
+        Color color = Color.FromArgb(40, 10, 20, 30);
+        Assert.Equal(color.ToArgb(), GSOConverter.ToColor(GSOConverter.ToGSColor(color)).ToArgb());
+    }
 }
