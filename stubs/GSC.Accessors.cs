@@ -32,11 +32,11 @@ internal static unsafe partial class GSC
     internal static void SetMoveEP_XZ(GSMoveParticleEffector* p, float value) { p->m_fAngleXZ = value; }
     internal static float GetMoveEP_AngleXY(GSMoveParticleEffector* p) { return p->m_fAngleXY; }
     internal static void SetMoveEP_XY(GSMoveParticleEffector* p, float value) { p->m_fAngleXY = value; }
-    internal static float ghz(GSRotParticleEffector* p) { return p->m_fRotation; }
-    internal static void ghy(GSRotParticleEffector* p, float value) { p->m_fRotation = value; }
-    internal static void gie(GSScaleParticleEffector* p, float x, float y) { p->m_fX = x; p->m_fY = y; }
-    internal static void gib(GSIncreseSizeParticleEffector* p, float x, float y) { p->m_fX = x; p->m_fY = y; }
-    internal static void gii(GSColorParticleEffector* p, float r, float g, float b, float a) { p->m_fR = r; p->m_fG = g; p->m_fB = b; p->m_fA = a; }
+    internal static float GetRotEP_Rotation(GSRotParticleEffector* p) { return p->m_fRotation; }
+    internal static void SetRotEP_Rotation(GSRotParticleEffector* p, float value) { p->m_fRotation = value; }
+    internal static void SetScaleEP_Scale(GSScaleParticleEffector* p, float x, float y) { p->m_fX = x; p->m_fY = y; }
+    internal static void SetIncreaseSizeEP_IncreasePerSecond(GSIncreseSizeParticleEffector* p, float x, float y) { p->m_fX = x; p->m_fY = y; }
+    internal static void SetColorEP_ColorChanged(GSColorParticleEffector* p, float r, float g, float b, float a) { p->m_fR = r; p->m_fG = g; p->m_fB = b; p->m_fA = a; }
 
     internal static partial class MethodsAdapter
     {

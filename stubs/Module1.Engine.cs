@@ -7,50 +7,50 @@ internal unsafe partial class Module1
     internal static GSStyle* eqh(GSStyle* pStyle) { return MethodsAdapter.gsStyle_clone(pStyle); }
 
     // Entity placement: position, offset in metres, scale, rotation.
-    internal static double flj(GSGeoEntity* p) { return p->m_position.x; }
-    internal static double fli(GSGeoEntity* p) { return p->m_position.y; }
-    internal static double flh(GSGeoEntity* p) { return p->m_position.z; }
-    internal static double flq(GSGeoEntity* p) { return p->m_offsetMeters.x; }
-    internal static double flp(GSGeoEntity* p) { return p->m_offsetMeters.y; }
-    internal static double flo(GSGeoEntity* p) { return p->m_offsetMeters.z; }
-    internal static double flg(GSGeoEntity* p) { return p->m_scale.x; }
-    internal static double flf(GSGeoEntity* p) { return p->m_scale.y; }
-    internal static double fle(GSGeoEntity* p) { return p->m_scale.z; }
-    internal static double fld(GSGeoEntity* p) { return p->m_rotate.x; }
-    internal static double flc(GSGeoEntity* p) { return p->m_rotate.y; }
-    internal static double flb(GSGeoEntity* p) { return p->m_rotate.z; }
+    internal static double pgsGeoEntityGetPositionX(GSGeoEntity* p) { return p->m_position.x; }
+    internal static double pgsGeoEntityGetPositionY(GSGeoEntity* p) { return p->m_position.y; }
+    internal static double pgsGeoEntityGetPositionZ(GSGeoEntity* p) { return p->m_position.z; }
+    internal static double pgsGeoEntityGetOffsetMetersX(GSGeoEntity* p) { return p->m_offsetMeters.x; }
+    internal static double pgsGeoEntityGetOffsetMetersY(GSGeoEntity* p) { return p->m_offsetMeters.y; }
+    internal static double pgsGeoEntityGetOffsetMetersZ(GSGeoEntity* p) { return p->m_offsetMeters.z; }
+    internal static double pgsGeoEntityGetScaleX(GSGeoEntity* p) { return p->m_scale.x; }
+    internal static double pgsGeoEntityGetScaleY(GSGeoEntity* p) { return p->m_scale.y; }
+    internal static double pgsGeoEntityGetScaleZ(GSGeoEntity* p) { return p->m_scale.z; }
+    internal static double pgsGeoEntityGetRotateX(GSGeoEntity* p) { return p->m_rotate.x; }
+    internal static double pgsGeoEntityGetRotateY(GSGeoEntity* p) { return p->m_rotate.y; }
+    internal static double pgsGeoEntityGetRotateZ(GSGeoEntity* p) { return p->m_rotate.z; }
 
-    internal static GSString* fpy(GSGeoMarker* p) { return &p->m_strText; }
+    internal static GSString* pgsGeoMarkerGetText(GSGeoMarker* p) { return &p->m_strText; }
 
     // Water
-    internal static float gct(GSGeoWater* p) { return p->m_fWaveSpeedX; }
-    internal static void gcs(GSGeoWater* p, float value) { p->m_fWaveSpeedX = value; }
-    internal static float gcr(GSGeoWater* p) { return p->m_fWaveSpeedY; }
-    internal static void gcq(GSGeoWater* p, float value) { p->m_fWaveSpeedY = value; }
-    internal static float gcp(GSGeoWater* p) { return p->m_fWaveWidth; }
-    internal static void gco(GSGeoWater* p, float value) { p->m_fWaveWidth = value; }
-    internal static int gcv(GSGeoWater* p) { return p->m_nLightType; }
-    internal static void gcu(GSGeoWater* p, int value) { p->m_nLightType = value; }
-    internal static byte gch(GSGeoWater* p) { return p->m_bReflectSky; }
-    internal static void gcg(GSGeoWater* p, byte value) { p->m_bReflectSky = value; }
-    internal static byte gcf(GSGeoWater* p) { return p->m_bUseWaveLOD; }
-    internal static void gce(GSGeoWater* p, byte value) { p->m_bUseWaveLOD = value; }
+    internal static float pgsGeoWaterGetWaveSpeedX(GSGeoWater* p) { return p->m_fWaveSpeedX; }
+    internal static void pgsGeoWaterSetWaveSpeedX(GSGeoWater* p, float value) { p->m_fWaveSpeedX = value; }
+    internal static float pgsGeoWaterGetWaveSpeedY(GSGeoWater* p) { return p->m_fWaveSpeedY; }
+    internal static void pgsGeoWaterSetWaveSpeedY(GSGeoWater* p, float value) { p->m_fWaveSpeedY = value; }
+    internal static float pgsGeoWaterGetWaveWidth(GSGeoWater* p) { return p->m_fWaveWidth; }
+    internal static void pgsGeoWaterSetWaveWidth(GSGeoWater* p, float value) { p->m_fWaveWidth = value; }
+    internal static int pgsGeoWaterGetLightType(GSGeoWater* p) { return p->m_nLightType; }
+    internal static void pgsGeoWaterSetLightType(GSGeoWater* p, int value) { p->m_nLightType = value; }
+    internal static byte pgsGeoWaterGetReflectSky(GSGeoWater* p) { return p->m_bReflectSky; }
+    internal static void pgsGeoWaterSetReflectSky(GSGeoWater* p, byte value) { p->m_bReflectSky = value; }
+    internal static byte pgsGeoWaterGetUseWaveLOD(GSGeoWater* p) { return p->m_bUseWaveLOD; }
+    internal static void pgsGeoWaterSetUseWaveLOD(GSGeoWater* p, byte value) { p->m_bUseWaveLOD = value; }
 
     // Styles
-    internal static byte gtx(GSStyle3D* p) { return p->m_bDepthTest; }
-    internal static void gty(GSStyle3D* p, byte value) { p->m_bDepthTest = value; }
-    internal static byte gtw(GSStyle3D* p) { return p->m_bTexture; }
-    internal static void gtv(GSStyle3D* p, byte value) { p->m_bTexture = value; }
-    internal static byte gtu(GSStyle3D* p) { return p->m_bLight; }
-    internal static void gtt(GSStyle3D* p, byte value) { p->m_bLight = value; }
-    internal static byte gts(GSStyle3D* p) { return p->m_bSingleColor; }
-    internal static void gtr(GSStyle3D* p, byte value) { p->m_bSingleColor = value; }
-    internal static byte gtq(GSStyle3D* p) { return p->m_bBothFace; }
-    internal static void gtp(GSStyle3D* p, byte value) { p->m_bBothFace = value; }
-    internal static byte gge(GSLineStyle3D* p) { return p->m_bVertexVisible; }
-    internal static void ggd(GSLineStyle3D* p, byte value) { p->m_bVertexVisible = value; }
-    internal static byte ggc(GSLineStyle3D* p) { return p->m_bArrowVisible; }
-    internal static void ggb(GSLineStyle3D* p, byte value) { p->m_bArrowVisible = value; }
+    internal static byte pgsStyle3DGetUsingDepthTest(GSStyle3D* p) { return p->m_bDepthTest; }
+    internal static void pgsStyle3DSetUsingDepthTest(GSStyle3D* p, byte value) { p->m_bDepthTest = value; }
+    internal static byte pgsStyle3DGetUsingTexture(GSStyle3D* p) { return p->m_bTexture; }
+    internal static void pgsStyle3DSetUsingTexture(GSStyle3D* p, byte value) { p->m_bTexture = value; }
+    internal static byte pgsStyle3DGetUsingLight(GSStyle3D* p) { return p->m_bLight; }
+    internal static void pgsStyle3DSetUsingLight(GSStyle3D* p, byte value) { p->m_bLight = value; }
+    internal static byte pgsStyle3DGetUsingSingleColor(GSStyle3D* p) { return p->m_bSingleColor; }
+    internal static void pgsStyle3DSetUsingSingleColor(GSStyle3D* p, byte value) { p->m_bSingleColor = value; }
+    internal static byte pgsStyle3DGetUsingBothFace(GSStyle3D* p) { return p->m_bBothFace; }
+    internal static void pgsStyle3DSetUsingBothFace(GSStyle3D* p, byte value) { p->m_bBothFace = value; }
+    internal static byte pgsLineStyle3DGetVertexVisible(GSLineStyle3D* p) { return p->m_bVertexVisible; }
+    internal static void pgsLineStyle3DSetVertexVisible(GSLineStyle3D* p, byte value) { p->m_bVertexVisible = value; }
+    internal static byte pgsLineStyle3DGetArrowVisible(GSLineStyle3D* p) { return p->m_bArrowVisible; }
+    internal static void pgsLineStyle3DSetArrowVisible(GSLineStyle3D* p, byte value) { p->m_bArrowVisible = value; }
 
     // Colours: one uint packed as 0xAARRGGBB.
     internal static uint pgsColorMake(byte r, byte g, byte b, byte a) { return (uint)(a << 24 | r << 16 | g << 8 | b); }

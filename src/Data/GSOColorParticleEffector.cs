@@ -57,7 +57,7 @@ namespace ZalveTia.Data
 
 		public unsafe void SetColorChanged(float r, float g, float b, float a)
 		{
-			GSC.gii((GSC.GSColorParticleEffector*)this.m_pParticleEffector, r, g, b, a);
+			GSC.SetColorEP_ColorChanged((GSC.GSColorParticleEffector*)this.m_pParticleEffector, r, g, b, a);
 		}
 
 		public override unsafe GSOParticleEffector Clone()

@@ -15,7 +15,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.flj((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetPositionX((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -32,7 +32,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.fli((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetPositionY((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -49,7 +49,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.flh((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetPositionZ((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -66,7 +66,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.flq((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetOffsetMetersX((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -83,7 +83,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.flp((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetOffsetMetersY((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -100,7 +100,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.flo((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetOffsetMetersZ((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -117,7 +117,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.flg((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetScaleX((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -134,7 +134,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.flf((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetScaleY((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -151,7 +151,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.fle((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetScaleZ((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -168,7 +168,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.fld((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetRotateX((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -185,7 +185,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.flc((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetRotateY((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{
@@ -202,7 +202,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.flb((GSGeoEntity*)this.m_pGeometry);
+					result = Module1.pgsGeoEntityGetRotateZ((GSGeoEntity*)this.m_pGeometry);
 				}
 				else
 				{

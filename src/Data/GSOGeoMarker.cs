@@ -20,7 +20,7 @@ namespace ZalveTia.Data
 				string result;
 				if (this.m_pGeometry != null)
 				{
-					result = GSOConverter.ToString(Module1.fpy((GSGeoMarker*)this.m_pGeometry));
+					result = GSOConverter.ToString(Module1.pgsGeoMarkerGetText((GSGeoMarker*)this.m_pGeometry));
 				}
 				else
 				{

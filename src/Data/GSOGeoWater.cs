@@ -23,7 +23,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = (double)Module1.gct((GSGeoWater*)this.m_pGeometry);
+					result = (double)Module1.pgsGeoWaterGetWaveSpeedX((GSGeoWater*)this.m_pGeometry);
 				}
 				else
 				{
@@ -35,7 +35,7 @@ namespace ZalveTia.Data
 			{
 				if (this.m_pGeometry != null)
 				{
-					Module1.gcs((GSGeoWater*)this.m_pGeometry, (float)value);
+					Module1.pgsGeoWaterSetWaveSpeedX((GSGeoWater*)this.m_pGeometry, (float)value);
 				}
 			}
 		}
@@ -47,7 +47,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = (double)Module1.gcr((GSGeoWater*)this.m_pGeometry);
+					result = (double)Module1.pgsGeoWaterGetWaveSpeedY((GSGeoWater*)this.m_pGeometry);
 				}
 				else
 				{
@@ -59,7 +59,7 @@ namespace ZalveTia.Data
 			{
 				if (this.m_pGeometry != null)
 				{
-					Module1.gcq((GSGeoWater*)this.m_pGeometry, (float)value);
+					Module1.pgsGeoWaterSetWaveSpeedY((GSGeoWater*)this.m_pGeometry, (float)value);
 				}
 			}
 		}
@@ -71,7 +71,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = (double)Module1.gcp((GSGeoWater*)this.m_pGeometry);
+					result = (double)Module1.pgsGeoWaterGetWaveWidth((GSGeoWater*)this.m_pGeometry);
 				}
 				else
 				{
@@ -83,7 +83,7 @@ namespace ZalveTia.Data
 			{
 				if (this.m_pGeometry != null)
 				{
-					Module1.gco((GSGeoWater*)this.m_pGeometry, (float)value);
+					Module1.pgsGeoWaterSetWaveWidth((GSGeoWater*)this.m_pGeometry, (float)value);
 				}
 			}
 		}
@@ -95,7 +95,7 @@ namespace ZalveTia.Data
 				int result;
 				if (this.m_pGeometry != null)
 				{
-					result = Module1.gcv((GSGeoWater*)this.m_pGeometry);
+					result = Module1.pgsGeoWaterGetLightType((GSGeoWater*)this.m_pGeometry);
 				}
 				else
 				{
@@ -107,7 +107,7 @@ namespace ZalveTia.Data
 			{
 				if (this.m_pGeometry != null)
 				{
-					Module1.gcu((GSGeoWater*)this.m_pGeometry, value);
+					Module1.pgsGeoWaterSetLightType((GSGeoWater*)this.m_pGeometry, value);
 				}
 			}
 		}
@@ -120,7 +120,7 @@ namespace ZalveTia.Data
 				bool result;
 				if (this.m_pGeometry != null)
 				{
-					result = (Module1.gch((GSGeoWater*)this.m_pGeometry) != 0);
+					result = (Module1.pgsGeoWaterGetReflectSky((GSGeoWater*)this.m_pGeometry) != 0);
 				}
 				else
 				{
@@ -133,7 +133,7 @@ namespace ZalveTia.Data
 			{
 				if (this.m_pGeometry != null)
 				{
-					Module1.gcg((GSGeoWater*)this.m_pGeometry, value ? ((byte)1) : ((byte)0));
+					Module1.pgsGeoWaterSetReflectSky((GSGeoWater*)this.m_pGeometry, value ? ((byte)1) : ((byte)0));
 				}
 			}
 		}
@@ -146,7 +146,7 @@ namespace ZalveTia.Data
 				bool result;
 				if (this.m_pGeometry != null)
 				{
-					result = (Module1.gcf((GSGeoWater*)this.m_pGeometry) != 0);
+					result = (Module1.pgsGeoWaterGetUseWaveLOD((GSGeoWater*)this.m_pGeometry) != 0);
 				}
 				else
 				{
@@ -159,7 +159,7 @@ namespace ZalveTia.Data
 			{
 				if (this.m_pGeometry != null)
 				{
-					Module1.gce((GSGeoWater*)this.m_pGeometry, value ? ((byte)1) : ((byte)0));
+					Module1.pgsGeoWaterSetUseWaveLOD((GSGeoWater*)this.m_pGeometry, value ? ((byte)1) : ((byte)0));
 				}
 			}
 		}

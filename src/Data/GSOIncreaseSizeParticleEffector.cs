@@ -61,7 +61,7 @@ namespace ZalveTia.Data
 			{
 				if (this.m_pParticleEffector != null)
 				{
-					GSC.gib((GSC.GSIncreseSizeParticleEffector*)this.m_pParticleEffector, (float)value.X, (float)value.Y);
+					GSC.SetIncreaseSizeEP_IncreasePerSecond((GSC.GSIncreseSizeParticleEffector*)this.m_pParticleEffector, (float)value.X, (float)value.Y);
 				}
 			}
 		}
@@ -70,7 +70,7 @@ namespace ZalveTia.Data
 		{
 			if (this.m_pParticleEffector != null)
 			{
-				GSC.gib((GSC.GSIncreseSizeParticleEffector*)this.m_pParticleEffector, x, y);
+				GSC.SetIncreaseSizeEP_IncreasePerSecond((GSC.GSIncreseSizeParticleEffector*)this.m_pParticleEffector, x, y);
 			}
 		}
 

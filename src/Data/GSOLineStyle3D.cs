@@ -90,7 +90,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.gge((GSC.GSLineStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = ((Module1.pgsLineStyle3DGetVertexVisible((GSC.GSLineStyle3D*)m_pStyle) != 0u) ? true : false);
                 }
                 else
                 {
@@ -102,7 +102,7 @@ namespace ZalveTia.Data
             {
                 if (m_pStyle != null)
                 {
-                    Module1.ggd((GSC.GSLineStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                    Module1.pgsLineStyle3DSetVertexVisible((GSC.GSLineStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
                 }
             }
         }
@@ -118,7 +118,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.ggc((GSC.GSLineStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = ((Module1.pgsLineStyle3DGetArrowVisible((GSC.GSLineStyle3D*)m_pStyle) != 0u) ? true : false);
                 }
                 else
                 {
@@ -130,7 +130,7 @@ namespace ZalveTia.Data
             {
                 if (m_pStyle != null)
                 {
-                    Module1.ggb((GSC.GSLineStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                    Module1.pgsLineStyle3DSetArrowVisible((GSC.GSLineStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
                 }
             }
         }

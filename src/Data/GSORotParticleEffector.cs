@@ -62,7 +62,7 @@ namespace ZalveTia.Data
 				float result;
 				if (this.m_pParticleEffector != null)
 				{
-					result = GSC.ghz((GSC.GSRotParticleEffector*)this.m_pParticleEffector);
+					result = GSC.GetRotEP_Rotation((GSC.GSRotParticleEffector*)this.m_pParticleEffector);
 				}
 				else
 				{
@@ -74,7 +74,7 @@ namespace ZalveTia.Data
 			{
 				if (this.m_pParticleEffector != null)
 				{
-					GSC.ghy((GSC.GSRotParticleEffector*)this.m_pParticleEffector, value);
+					GSC.SetRotEP_Rotation((GSC.GSRotParticleEffector*)this.m_pParticleEffector, value);
 				}
 			}
 		}

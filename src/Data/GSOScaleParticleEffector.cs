@@ -61,7 +61,7 @@ namespace ZalveTia.Data
 			{
 				if (this.m_pParticleEffector != null)
 				{
-					GSC.gie((GSC.GSScaleParticleEffector*)this.m_pParticleEffector, (float)value.X, (float)value.Y);
+					GSC.SetScaleEP_Scale((GSC.GSScaleParticleEffector*)this.m_pParticleEffector, (float)value.X, (float)value.Y);
 				}
 			}
 		}
@@ -70,7 +70,7 @@ namespace ZalveTia.Data
 		{
 			if (this.m_pParticleEffector != null)
 			{
-				GSC.gie((GSC.GSScaleParticleEffector*)this.m_pParticleEffector, x, y);
+				GSC.SetScaleEP_Scale((GSC.GSScaleParticleEffector*)this.m_pParticleEffector, x, y);
 			}
 		}
 

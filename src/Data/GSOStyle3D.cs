@@ -24,7 +24,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.gtx((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = ((Module1.pgsStyle3DGetUsingDepthTest((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
                 }
                 else
                 {
@@ -36,7 +36,7 @@ namespace ZalveTia.Data
             {
                 if (m_pStyle != null)
                 {
-                    Module1.gty((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                    Module1.pgsStyle3DSetUsingDepthTest((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
                 }
             }
         }
@@ -51,7 +51,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.gtw((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = ((Module1.pgsStyle3DGetUsingTexture((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
                 }
                 else
                 {
@@ -63,7 +63,7 @@ namespace ZalveTia.Data
             {
                 if (m_pStyle != null)
                 {
-                    Module1.gtv((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                    Module1.pgsStyle3DSetUsingTexture((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
                 }
             }
         }
@@ -78,7 +78,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.gtu((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = ((Module1.pgsStyle3DGetUsingLight((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
                 }
                 else
                 {
@@ -90,7 +90,7 @@ namespace ZalveTia.Data
             {
                 if (m_pStyle != null)
                 {
-                    Module1.gtt((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                    Module1.pgsStyle3DSetUsingLight((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
                 }
             }
         }
@@ -105,7 +105,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.gts((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = ((Module1.pgsStyle3DGetUsingSingleColor((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
                 }
                 else
                 {
@@ -117,7 +117,7 @@ namespace ZalveTia.Data
             {
                 if (m_pStyle != null)
                 {
-                    Module1.gtr((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                    Module1.pgsStyle3DSetUsingSingleColor((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
                 }
             }
         }
@@ -132,7 +132,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.gtq((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = ((Module1.pgsStyle3DGetUsingBothFace((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
                 }
                 else
                 {
@@ -144,7 +144,7 @@ namespace ZalveTia.Data
             {
                 if (m_pStyle != null)
                 {
-                    Module1.gtp((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
+                    Module1.pgsStyle3DSetUsingBothFace((GSC.GSStyle3D*)m_pStyle, value ? ((byte)1) : ((byte)0));
                 }
             }
         }
