@@ -217,15 +217,9 @@ internal static unsafe partial class GSC
     }
 
     internal static GSParticleEffector* DupGSParticleEffector(GSParticleEffector* p) { return (GSParticleEffector*)gsClone((GSObjectHeader*)p); }
-    internal static GSParticleEffector* gim(GSParticleEffector* p) { return DupGSParticleEffector(p); }
     internal static void ReleaseGSParticleEffector(GSParticleEffector* p) { gsRelease((GSObjectHeader*)p); }
     internal static GSParticleEmitter* DupGSParticleEmitter(GSParticleEmitter* p) { return (GSParticleEmitter*)gsClone((GSObjectHeader*)p); }
     internal static void ReleaseGSParticleEmitter(GSParticleEmitter* p) { gsRelease((GSObjectHeader*)p); }
-
-    internal static class GSOParticleEmitterNative
-    {
-        internal static GSParticleEmitter* Clone_L(GSParticleEmitter* p) { return DupGSParticleEmitter(p); }
-    }
 
     internal static partial class MethodsAdapter
     {

@@ -4,8 +4,6 @@ using static GSC;
 
 internal unsafe partial class Module1
 {
-    internal static GSStyle* eqh(GSStyle* pStyle) { return MethodsAdapter.gsStyle_clone(pStyle); }
-
     // Entity placement: position, offset in metres, scale, rotation.
     internal static double pgsGeoEntityGetPositionX(GSGeoEntity* p) { return p->m_position.x; }
     internal static double pgsGeoEntityGetPositionY(GSGeoEntity* p) { return p->m_position.y; }

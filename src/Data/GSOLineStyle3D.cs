@@ -29,7 +29,7 @@ namespace ZalveTia.Data
             bool flag = false;
             try
             {
-                m_pStyle = Module1.eqh(style3D.gscHandle);
+                m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle);
                 m_bDisposable = true;
                 flag = true;
             }
@@ -59,7 +59,7 @@ namespace ZalveTia.Data
             {
                 if (bCloned)
                 {
-                    m_pStyle = Module1.eqh((GSC.GSStyle*)pStyle);
+                    m_pStyle = GSC.MethodsAdapter.gsStyle_clone((GSC.GSStyle*)pStyle);
                     m_bDisposable = true;
                     flag = true;
                 }

@@ -15,7 +15,7 @@ namespace ZalveTia.Data
 			bool flag = false;
 			try
 			{
-				this.m_pParticleEffector = GSC.gim(effector.gscHandle);
+				this.m_pParticleEffector = GSC.DupGSParticleEffector(effector.gscHandle);
 				this.m_bDisposable = true;
 				flag = true;
 			}
@@ -35,7 +35,7 @@ namespace ZalveTia.Data
 			{
 				if (bCloned)
 				{
-					this.m_pParticleEffector = GSC.gim((GSC.GSParticleEffector*)pEffector);
+					this.m_pParticleEffector = GSC.DupGSParticleEffector((GSC.GSParticleEffector*)pEffector);
 					this.m_bDisposable = true;
 					flag = true;
 				}

@@ -24,7 +24,7 @@ namespace ZalveTia.Data
         {
             try
             {
-                this.m_pParticleEmitter = GSOParticleEmitterNative.Clone_L(emitter.gscHandle);
+                this.m_pParticleEmitter = DupGSParticleEmitter(emitter.gscHandle);
                 this.m_bDisposable = true;
             }
             catch (Exception exception)
@@ -45,7 +45,7 @@ namespace ZalveTia.Data
             {
                 if (bCloned)
                 {
-                    this.m_pParticleEmitter = GSOParticleEmitterNative.Clone_L((GSParticleEmitter*) pEmitter);
+                    this.m_pParticleEmitter = DupGSParticleEmitter((GSParticleEmitter*) pEmitter);
                     this.m_bDisposable = true;
                 }
                 else
