@@ -548,8 +548,7 @@ internal partial class Module1
 
     internal static unsafe void dnb(std.rz._Node** _Ptr, std.rz._Node** _Val)
     {
-        void* ptr = (void*)_Ptr;
-        int* ptr2 = (int*)((void*)Module1.@new(4U, ptr));
+        int* ptr2 = (int*)Module1.@new(4U, _Ptr);
         if (ptr2 != null)
             *ptr2 = *(int*)_Val;
     }

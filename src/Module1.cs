@@ -684,7 +684,7 @@ internal partial class Module1 {
 	}
 	
 	internal static unsafe void cia(std.me* a, ushort* _Ptr, uint __unnamed001) {
-		delete((void*)_Ptr);
+		delete(_Ptr);
 	}
 	
 	internal static unsafe uint cib(std.ll* a) {

@@ -37,7 +37,7 @@ internal unsafe partial class Module1
     // allocate(): storage for count elements, freed by delete (libc free).
     internal static unsafe T* VecAllocate<T>(uint count) where T : unmanaged
     {
-        if (count != 0u && uint.MaxValue / count < (uint)sizeof(T))
+        if (count != 0u && uint.MaxValue / count < sizeof(T))
             throw new OutOfMemoryException();
         return (T*)NativeMemory.Alloc((nuint)count * (nuint)sizeof(T));
     }

@@ -13,17 +13,17 @@ namespace ZalveTia.Data
 
         public static unsafe GSOPoint2d ToPoint2d(GSC.GSPoint2d* point)
         {
-            return new GSOPoint2d((double) point->x, (double) point->y);
+            return new GSOPoint2d(point->x, point->y);
         }
 
         public static unsafe GSOPoint3d ToPoint3d(GSC.GSPoint3d* point)
         {
-            return new GSOPoint3d((double) point->x, (double) point->y, (double) point->z);
+            return new GSOPoint3d(point->x, point->y, point->z);
         }
 
         public static unsafe GSORect2d ToRect2d(GSC.GSRect2d* rc)
         {
-            return new GSORect2d((double) rc->left, (double) rc->bottom, (double) rc->right, (double) rc->top);
+            return new GSORect2d(rc->left, rc->bottom, rc->right, rc->top);
         }
 
         public static unsafe GSOGeoBBox ToGeoBBox(GSC.GSGeoBBox* box)
@@ -38,7 +38,7 @@ namespace ZalveTia.Data
             ds = new GSOPoint3ds();
             for (int i = 0; i < Module1.pgsPoint3dsGetCount(pnt3ds); i++)
             {
-                GSOPoint3d item = new GSOPoint3d((double) Module1.pgsPoint3dsPointAt(pnt3ds, i)->x, (double) Module1.pgsPoint3dsPointAt(pnt3ds, i)->y, (double) Module1.pgsPoint3dsPointAt(pnt3ds, i)->z);
+                GSOPoint3d item = new GSOPoint3d(Module1.pgsPoint3dsPointAt(pnt3ds, i)->x, Module1.pgsPoint3dsPointAt(pnt3ds, i)->y, Module1.pgsPoint3dsPointAt(pnt3ds, i)->z);
                 ds.Add(item);
             }
             return ds;
@@ -46,7 +46,7 @@ namespace ZalveTia.Data
 
         public static Color ToColor(uint color)
         {
-            return Color.FromArgb((int) Module1.pgsColorGetA(color), (int) Module1.pgsColorGetR(color), (int) Module1.pgsColorGetG(color), (int) Module1.pgsColorGetB(color));
+            return Color.FromArgb(Module1.pgsColorGetA(color), Module1.pgsColorGetR(color), Module1.pgsColorGetG(color), Module1.pgsColorGetB(color));
         }
 
         public static uint ToGSColor(Color color)
@@ -60,7 +60,7 @@ namespace ZalveTia.Data
             list = new List<GSOPoint3d>();
             for (int i = 0; i < ptsCount; i++)
             {
-                GSOPoint3d item = new GSOPoint3d((double) pGSPoint3Ds->x, (double) pGSPoint3Ds->y, (double) pGSPoint3Ds->z);
+                GSOPoint3d item = new GSOPoint3d(pGSPoint3Ds->x, pGSPoint3Ds->y, pGSPoint3Ds->z);
                 list.Add(item);
                 pGSPoint3Ds++;
             }

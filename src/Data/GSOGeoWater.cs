@@ -23,7 +23,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = (double)Module1.pgsGeoWaterGetWaveSpeedX((GSGeoWater*)this.m_pGeometry);
+					result = Module1.pgsGeoWaterGetWaveSpeedX((GSGeoWater*)this.m_pGeometry);
 				}
 				else
 				{
@@ -47,7 +47,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = (double)Module1.pgsGeoWaterGetWaveSpeedY((GSGeoWater*)this.m_pGeometry);
+					result = Module1.pgsGeoWaterGetWaveSpeedY((GSGeoWater*)this.m_pGeometry);
 				}
 				else
 				{
@@ -71,7 +71,7 @@ namespace ZalveTia.Data
 				double result;
 				if (this.m_pGeometry != null)
 				{
-					result = (double)Module1.pgsGeoWaterGetWaveWidth((GSGeoWater*)this.m_pGeometry);
+					result = Module1.pgsGeoWaterGetWaveWidth((GSGeoWater*)this.m_pGeometry);
 				}
 				else
 				{

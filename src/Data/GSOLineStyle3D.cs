@@ -90,7 +90,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.pgsLineStyle3DGetVertexVisible((GSC.GSLineStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = (Module1.pgsLineStyle3DGetVertexVisible((GSC.GSLineStyle3D*)m_pStyle) != 0u);
                 }
                 else
                 {
@@ -118,7 +118,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.pgsLineStyle3DGetArrowVisible((GSC.GSLineStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = (Module1.pgsLineStyle3DGetArrowVisible((GSC.GSLineStyle3D*)m_pStyle) != 0u);
                 }
                 else
                 {

@@ -24,7 +24,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.pgsStyle3DGetUsingDepthTest((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = (Module1.pgsStyle3DGetUsingDepthTest((GSC.GSStyle3D*)m_pStyle) != 0u);
                 }
                 else
                 {
@@ -51,7 +51,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.pgsStyle3DGetUsingTexture((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = (Module1.pgsStyle3DGetUsingTexture((GSC.GSStyle3D*)m_pStyle) != 0u);
                 }
                 else
                 {
@@ -78,7 +78,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.pgsStyle3DGetUsingLight((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = (Module1.pgsStyle3DGetUsingLight((GSC.GSStyle3D*)m_pStyle) != 0u);
                 }
                 else
                 {
@@ -105,7 +105,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.pgsStyle3DGetUsingSingleColor((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = (Module1.pgsStyle3DGetUsingSingleColor((GSC.GSStyle3D*)m_pStyle) != 0u);
                 }
                 else
                 {
@@ -132,7 +132,7 @@ namespace ZalveTia.Data
                 bool result;
                 if (m_pStyle != null)
                 {
-                    result = ((Module1.pgsStyle3DGetUsingBothFace((GSC.GSStyle3D*)m_pStyle) != 0u) ? true : false);
+                    result = (Module1.pgsStyle3DGetUsingBothFace((GSC.GSStyle3D*)m_pStyle) != 0u);
                 }
                 else
                 {

@@ -81,7 +81,7 @@ namespace ZalveTia.Data
 			set 
 			{
 				if(m_pParticleEffector!= null)
-					GSC.SetMoveEP_Acceleration((GSC.GSMoveParticleEffector*)m_pParticleEffector,(float)value ,GSC.GetMoveEP_EndAcceleration((GSC.GSMoveParticleEffector*)m_pParticleEffector));
+					GSC.SetMoveEP_Acceleration((GSC.GSMoveParticleEffector*)m_pParticleEffector,value ,GSC.GetMoveEP_EndAcceleration((GSC.GSMoveParticleEffector*)m_pParticleEffector));
 			}
 		}
        
@@ -102,7 +102,7 @@ namespace ZalveTia.Data
 			set 
 			{
 				if(m_pParticleEffector!= null)
-					GSC.SetMoveEP_Acceleration((GSC.GSMoveParticleEffector*)m_pParticleEffector,GSC.GetMoveEP_StartAcceleration((GSC.GSMoveParticleEffector*)m_pParticleEffector),(float)value );
+					GSC.SetMoveEP_Acceleration((GSC.GSMoveParticleEffector*)m_pParticleEffector,GSC.GetMoveEP_StartAcceleration((GSC.GSMoveParticleEffector*)m_pParticleEffector),value );
 			}
 		}		
 
@@ -123,7 +123,7 @@ namespace ZalveTia.Data
 			set 
 			{
 				if(m_pParticleEffector!= null)
-					GSC.SetMoveEP_XZ((GSC.GSMoveParticleEffector*)m_pParticleEffector,(float)value );
+					GSC.SetMoveEP_XZ((GSC.GSMoveParticleEffector*)m_pParticleEffector,value );
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace ZalveTia.Data
 			set 
 			{
 				if(m_pParticleEffector!= null)
-					GSC.SetMoveEP_XY((GSC.GSMoveParticleEffector*)m_pParticleEffector,(float)value );
+					GSC.SetMoveEP_XY((GSC.GSMoveParticleEffector*)m_pParticleEffector,value );
 			}
 		}
 
@@ -469,7 +469,7 @@ namespace ZalveTia.Data
 			set 
 			{
 				if(m_pParticleEmitter!= null)
-					GSC.SetPointEmitter_Position((GSC.GSPointParticleEmitter*)m_pParticleEmitter ,(double)value.X ,(double)value.Y , (double)value.Z);
+					GSC.SetPointEmitter_Position((GSC.GSPointParticleEmitter*)m_pParticleEmitter ,value.X ,value.Y , value.Z);
 			}
 		}
 
@@ -576,7 +576,7 @@ namespace ZalveTia.Data
 			set 
 			{
 				if(m_pParticleEmitter!= null)
-					GSC.SetRectEmitter_Length((GSC.GSRectParticleEmitter*)m_pParticleEmitter , (float)value);
+					GSC.SetRectEmitter_Length((GSC.GSRectParticleEmitter*)m_pParticleEmitter , value);
 			}
 		}
 
@@ -599,7 +599,7 @@ namespace ZalveTia.Data
 			set 
 			{
 				if(m_pParticleEmitter!= null)
-					GSC.SetRectEmitter_Width((GSC.GSRectParticleEmitter*)m_pParticleEmitter , (float)value);
+					GSC.SetRectEmitter_Width((GSC.GSRectParticleEmitter*)m_pParticleEmitter , value);
 			}
 		}
 
@@ -692,7 +692,7 @@ namespace ZalveTia.Data
 			set 
 			{
 				if(m_pParticleEmitter!= null)
-					GSC.SetBoxEmitter_Height((GSC.GSBoxParticleEmitter*)m_pParticleEmitter , (float)value);
+					GSC.SetBoxEmitter_Height((GSC.GSBoxParticleEmitter*)m_pParticleEmitter , value);
 			}
 		}
   
