@@ -46,8 +46,7 @@ namespace ZalveTia.Data
         {
             get
             {
-                EnumEngineType[] typeArray = null;
-                return typeArray;
+                return null;
             }
         }
     }

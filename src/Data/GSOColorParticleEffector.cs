@@ -66,8 +66,7 @@ namespace ZalveTia.Data
 			{
 				throw new ObjectDisposedException("GSOColorParticleEffector", InternationalResources.GetString(InternationalResources.InnerHandelNull));
 			}
-			GSOColorParticleEffector result = new GSOColorParticleEffector(this);
-			return result;
+			return new GSOColorParticleEffector(this);
 		}
 	}
 }

@@ -34,8 +34,7 @@ namespace ZalveTia.Data
 
         public static unsafe GSOPoint3ds ToPoint3ds(GSC.GSPoint3ds* pnt3ds)
         {
-            GSOPoint3ds ds = null;
-            ds = new GSOPoint3ds();
+            GSOPoint3ds ds = new GSOPoint3ds();
             for (int i = 0; i < Module1.pgsPoint3dsGetCount(pnt3ds); i++)
             {
                 GSOPoint3d item = new GSOPoint3d(Module1.pgsPoint3dsPointAt(pnt3ds, i)->x, Module1.pgsPoint3dsPointAt(pnt3ds, i)->y, Module1.pgsPoint3dsPointAt(pnt3ds, i)->z);
@@ -56,8 +55,7 @@ namespace ZalveTia.Data
 
         public static unsafe List<GSOPoint3d> ToPoint3DList(GSC.GSPoint3d* pGSPoint3Ds, int ptsCount)
         {
-            List<GSOPoint3d> list = null;
-            list = new List<GSOPoint3d>();
+            List<GSOPoint3d> list = new List<GSOPoint3d>();
             for (int i = 0; i < ptsCount; i++)
             {
                 GSOPoint3d item = new GSOPoint3d(pGSPoint3Ds->x, pGSPoint3Ds->y, pGSPoint3Ds->z);

@@ -9,7 +9,7 @@ namespace ZalveTia.Data
             {
                 try
                 {
-                    m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle); ;
+                    m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle);
                     m_bDisposable = true;
                     bException = true;
                 }
@@ -98,8 +98,7 @@ namespace ZalveTia.Data
 
         public override GSOStyle Clone()
         {
-            GSOStyle style = new GSOElecLineStyle3D(this);
-            return style;
+            return new GSOElecLineStyle3D(this);
         }
     }
 }

@@ -72,8 +72,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoCylinderEntity(this);
-            return geometry;
+            return new GSOGeoCylinderEntity(this);
         }
     }
 
@@ -166,8 +165,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoFrustumEntity(this);
-            return geometry;
+            return new GSOGeoFrustumEntity(this);
         }
     }
 
@@ -260,8 +258,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoEllipCylinderEntity(this);
-            return geometry;
+            return new GSOGeoEllipCylinderEntity(this);
         }
     }
 
@@ -392,8 +389,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoEllipFrustumEntity(this);
-            return geometry;
+            return new GSOGeoEllipFrustumEntity(this);
         }
     }
 
@@ -486,8 +482,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoRangeEllipsoidEntity(this);
-            return geometry;
+            return new GSOGeoRangeEllipsoidEntity(this);
         }
     }
 
@@ -542,8 +537,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoRangeEllipCylinderEntity(this);
-            return geometry;
+            return new GSOGeoRangeEllipCylinderEntity(this);
         }
     }
 
@@ -598,8 +592,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoRangeEllipFrustumEntity(this);
-            return geometry;
+            return new GSOGeoRangeEllipFrustumEntity(this);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace ZalveTia.Data
             {
                 try
                 {
-                    m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle); ;
+                    m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle);
                     m_bDisposable = true;
                     bException = true;
                 }
@@ -277,8 +277,7 @@ namespace ZalveTia.Data
 
         public override GSOStyle Clone()
         {
-            GSOStyle geometry = new GSOExtendSectionLineStyle3D(this);
-            return geometry;
+            return new GSOExtendSectionLineStyle3D(this);
         }
     }
 }

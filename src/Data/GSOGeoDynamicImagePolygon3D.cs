@@ -16,8 +16,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoDynamicImagePolygon3D(this);
-            return geometry;
+            return new GSOGeoDynamicImagePolygon3D(this);
         }
     }
 }

@@ -13,8 +13,7 @@ namespace ZalveTia.Data
 
         public override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoDynamicMarker(this);
-            return geometry;
+            return new GSOGeoDynamicMarker(this);
         }
     };
 };

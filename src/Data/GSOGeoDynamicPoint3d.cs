@@ -13,8 +13,7 @@ namespace ZalveTia.Data
 
         public override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoDynamicPoint3D(this);
-            return geometry;
+            return new GSOGeoDynamicPoint3D(this);
         }
     };
 };

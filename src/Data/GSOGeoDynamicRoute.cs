@@ -79,8 +79,7 @@ namespace ZalveTia.Data
 
         public override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoDynamicRoute(this);
-            return geometry;
+            return new GSOGeoDynamicRoute(this);
         }
     };
 };

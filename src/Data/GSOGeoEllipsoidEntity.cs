@@ -129,8 +129,7 @@ namespace ZalveTia.Data
 
         public override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoEllipsoidEntity(this);
-            return geometry;
+            return new GSOGeoEllipsoidEntity(this);
         }
     };
 };

@@ -13,8 +13,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoFX(this);
-            return geometry;
+            return new GSOGeoFX(this);
         }
     }
 }

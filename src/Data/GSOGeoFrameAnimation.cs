@@ -151,8 +151,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoFrameAnimation(this);
-            return geometry;
+            return new GSOGeoFrameAnimation(this);
         }
     }
 }

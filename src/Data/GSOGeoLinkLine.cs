@@ -8,8 +8,7 @@ namespace ZalveTia.Data
 
         public override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoLinkLine(this);
-            return geometry;
+            return new GSOGeoLinkLine(this);
         }
     };
 };

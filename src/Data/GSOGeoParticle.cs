@@ -67,8 +67,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoParticle(this);
-            return geometry;
+            return new GSOGeoParticle(this);
         }
     }
 }

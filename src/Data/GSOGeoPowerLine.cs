@@ -57,8 +57,7 @@ namespace ZalveTia.Data
 
                         if (p != null)
                         {
-                            GSOElecLineStyle3D temp = new GSOElecLineStyle3D(p, false);
-                            return temp;
+                            return new GSOElecLineStyle3D(p, false);
                         }
                     }
                 }
@@ -95,8 +94,7 @@ namespace ZalveTia.Data
 
                         if (p != null)
                         {
-                            GSOElecLineStyle3D temp = new GSOElecLineStyle3D(p, false);
-                            return temp;
+                            return new GSOElecLineStyle3D(p, false);
                         }
                     }
                 }
@@ -160,8 +158,7 @@ namespace ZalveTia.Data
                         (GSC.GSGeoPowerLine*)m_pGeometry, index);
                     if (p != null)
                     {
-                        GSOGeoPowerLineNode temp = new GSOGeoPowerLineNode(p, false);
-                        return temp;
+                        return new GSOGeoPowerLineNode(p, false);
                     }
                 }
 
@@ -192,8 +189,7 @@ namespace ZalveTia.Data
 
                     if (p != null)
                     {
-                        GSOGeoPowerLineLink temp = new GSOGeoPowerLineLink(p, false);
-                        return temp;
+                        return new GSOGeoPowerLineLink(p, false);
                     }
                 }
             }
@@ -222,8 +218,7 @@ namespace ZalveTia.Data
 
                     if (p != null)
                     {
-                        GSOGeoPowerLineLink temp = new GSOGeoPowerLineLink(p, false);
-                        return temp;
+                        return new GSOGeoPowerLineLink(p, false);
                     }
                 }
             }
@@ -243,8 +238,7 @@ namespace ZalveTia.Data
 
         public override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoPowerLine(this);
-            return geometry;
+            return new GSOGeoPowerLine(this);
         }
 
     };

@@ -19,8 +19,7 @@ namespace ZalveTia.Data
 
                         if (p != null)
                         {
-                            GSOElecLineStyle3D temp = new GSOElecLineStyle3D(p, false);
-                            return temp;
+                            return new GSOElecLineStyle3D(p, false);
                         }
                     }
                 }
@@ -65,8 +64,7 @@ namespace ZalveTia.Data
 
                 if (p != null)
                 {
-                    GSOGeoLinkLine temp = new GSOGeoLinkLine(p, false);
-                    return temp;
+                    return new GSOGeoLinkLine(p, false);
                 }
             }
             return null;
@@ -81,8 +79,7 @@ namespace ZalveTia.Data
 
                 if (p != null)
                 {
-                    GSOGeoLinkLine temp = new GSOGeoLinkLine(p, false);
-                    return temp;
+                    return new GSOGeoLinkLine(p, false);
                 }
             }
             return null;
@@ -101,8 +98,7 @@ namespace ZalveTia.Data
 
         public override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoPowerLineLink(this);
-            return geometry;
+            return new GSOGeoPowerLineLink(this);
         }
     };
 };

@@ -34,8 +34,7 @@ namespace ZalveTia.Data
 
                 if (p != null)
                 {
-                    GSOGeoEntity temp = new GSOGeoEntity(p, false);
-                    return temp;
+                    return new GSOGeoEntity(p, false);
                 }
             }
             return null;
@@ -50,8 +49,7 @@ namespace ZalveTia.Data
 
                 if (p != null)
                 {
-                    GSOGeoEntity temp = new GSOGeoEntity(p, false);
-                    return temp;
+                    return new GSOGeoEntity(p, false);
                 }
             }
             return null;
@@ -70,8 +68,7 @@ namespace ZalveTia.Data
 
         public override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoPowerLineNode(this);
-            return geometry;
+            return new GSOGeoPowerLineNode(this);
         }
     };
 };

@@ -15,8 +15,7 @@ namespace ZalveTia.Data
 
         public unsafe override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoSpark(this);
-            return geometry;
+            return new GSOGeoSpark(this);
         }
     }
 }

@@ -82,8 +82,7 @@ namespace ZalveTia.Data
 
         public override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSOGeoSphereEntity(this);
-            return geometry;
+            return new GSOGeoSphereEntity(this);
         }
     };
 };

@@ -80,8 +80,7 @@ namespace ZalveTia.Data
 			{
 				throw new ObjectDisposedException("GSOIncreaseSizeParticleEffector", InternationalResources.GetString(InternationalResources.InnerHandelNull));
 			}
-			GSOParticleEffector result = new GSOIncreaseSizeParticleEffector(this);
-			return result;
+			return new GSOIncreaseSizeParticleEffector(this);
 		}
 	}
 }

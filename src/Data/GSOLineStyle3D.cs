@@ -151,8 +151,7 @@ namespace ZalveTia.Data
             {
                 throw new ObjectDisposedException("GSOLineStyle3D", InternationalResources.GetString(InternationalResources.InnerHandelNull));
             }
-            GSOStyle result = new GSOLineStyle3D(this);
-            return result;
+            return new GSOLineStyle3D(this);
         }
     }
 }

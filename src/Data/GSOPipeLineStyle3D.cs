@@ -18,7 +18,7 @@ namespace ZalveTia.Data
             {
                 try
                 {
-                    m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle); ;
+                    m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle);
                     m_bDisposable = true;
                     bException = true;
                 }
@@ -153,8 +153,7 @@ namespace ZalveTia.Data
 
         public override GSOStyle Clone()
         {
-            GSOStyle style = new GSOPipeLineStyle3D(this);
-            return style;
+            return new GSOPipeLineStyle3D(this);
         }
     }
 }

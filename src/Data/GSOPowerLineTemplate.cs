@@ -31,8 +31,7 @@ namespace ZalveTia.Data
 
         public GSOPowerLineTemplate Clone()
         {
-            GSOPowerLineTemplate template = new GSOPowerLineTemplate(this);
-            return template;
+            return new GSOPowerLineTemplate(this);
         }
 
         protected virtual void Dispose(bool disposing)

@@ -85,8 +85,7 @@ namespace ZalveTia.Data
 			{
 				throw new ObjectDisposedException("GSORotParticleEffector", InternationalResources.GetString(InternationalResources.InnerHandelNull));
 			}
-			GSOParticleEffector result = new GSORotParticleEffector(this);
-			return result;
+			return new GSORotParticleEffector(this);
 		}
 	}
 }

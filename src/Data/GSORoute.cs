@@ -21,8 +21,7 @@ namespace ZalveTia.Data
 
         public override GSOGeometry Clone()
         {
-            GSOGeometry geometry = new GSORoute(this);
-            return geometry;
+            return new GSORoute(this);
         }
     }
 }

@@ -80,8 +80,7 @@ namespace ZalveTia.Data
 			{
 				throw new ObjectDisposedException("GSOScaleParticleEffector", InternationalResources.GetString(InternationalResources.InnerHandelNull));
 			}
-			GSOParticleEffector result = new GSOScaleParticleEffector(this);
-			return result;
+			return new GSOScaleParticleEffector(this);
 		}
 	}
 }

@@ -157,8 +157,7 @@ namespace ZalveTia.Data
         //     Object类型的克隆对象。
         public override GSOStyle Clone()
         {
-            GSOStyle gSOStyle = null;
-            return gSOStyle;
+            return null;
         }
     }
 }

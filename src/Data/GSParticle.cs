@@ -186,8 +186,7 @@ namespace ZalveTia.Data
 			if(m_pParticleEffector == null)
 				 throw new System.ObjectDisposedException("GSOMoveParticleEffector",InternationalResources.GetString(InternationalResources.InnerHandelNull));
 
-			GSOParticleEffector effector = new GSOMoveParticleEffector(this); 
-		    return effector;
+			return new GSOMoveParticleEffector(this);
 		}
 
 	}
@@ -255,8 +254,7 @@ namespace ZalveTia.Data
 			if(m_pParticleEffector == null)
 				throw new System.ObjectDisposedException("GSOCentripParticleEffector",InternationalResources.GetString(InternationalResources.InnerHandelNull));
 			
-			GSOParticleEffector effector = new GSOCentripParticleEffector(this); 
-		    return effector;
+			return new GSOCentripParticleEffector(this);
 		}
 	}
 
@@ -325,8 +323,7 @@ namespace ZalveTia.Data
 			if(m_pParticleEffector == null)
 				throw new System.ObjectDisposedException("GSOPathParticleEffector",InternationalResources.GetString(InternationalResources.InnerHandelNull));
 
-			GSOParticleEffector effector = new GSOPathParticleEffector(this); 
-		    return effector;
+			return new GSOPathParticleEffector(this);
 		}
 	}
 
@@ -395,8 +392,7 @@ namespace ZalveTia.Data
 			if(m_pParticleEffector == null)
 				throw new System.ObjectDisposedException("GSODeflectorPlaneParticleEffector",InternationalResources.GetString(InternationalResources.InnerHandelNull));
 
-			GSOParticleEffector effector = new GSODeflectorPlaneParticleEffector(this); 
-		    return effector;
+			return new GSODeflectorPlaneParticleEffector(this);
 		}
 	}
 
@@ -494,8 +490,7 @@ namespace ZalveTia.Data
 			if(m_pParticleEmitter == null)
 				throw new System.ObjectDisposedException("GSOPointParticleEmitter",InternationalResources.GetString(InternationalResources.InnerHandelNull));
 
-			GSOParticleEmitter emitter = new GSOPointParticleEmitter(this); 
-		    return emitter;
+			return new GSOPointParticleEmitter(this);
 		}
 	}
 
@@ -612,8 +607,7 @@ namespace ZalveTia.Data
 			if(m_pParticleEmitter == null)
 				throw new System.ObjectDisposedException("GSORectParticleEmitter",InternationalResources.GetString(InternationalResources.InnerHandelNull));
 
-			GSOParticleEmitter emitter = new GSORectParticleEmitter(this); 
-		    return emitter;
+			return new GSORectParticleEmitter(this);
 		}
 	}
 	
@@ -706,8 +700,7 @@ namespace ZalveTia.Data
 			if(m_pParticleEmitter == null)
 				throw new System.ObjectDisposedException("GSOBoxParticleEmitter",InternationalResources.GetString(InternationalResources.InnerHandelNull));
 
-			GSOParticleEmitter emitter = new GSOBoxParticleEmitter(this); 
-		    return emitter;
+			return new GSOBoxParticleEmitter(this);
 		}
 	}
 }
