@@ -548,9 +548,9 @@ internal partial class Module1
 
     internal static unsafe void dnb(std.rz._Node** _Ptr, std.rz._Node** _Val)
     {
-        int* ptr2 = (int*)Module1.@new(4U, _Ptr);
-        if (ptr2 != null)
-            *ptr2 = *(int*)_Val;
+        int* slot = (int*)Module1.@new(4U, _Ptr);
+        if (slot != null)
+            *slot = *(int*)_Val;
     }
 
     internal static unsafe void dnc(std.rz._Node** _Ptr)

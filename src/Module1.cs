@@ -8,8 +8,7 @@ internal partial class Module1 {
 	public static extern unsafe void delete(void* p0);
 	
 	internal static unsafe std.lq* cdh(std.lq* a, std.lq* _Right) {
-		GSC.GSSimpleMesh** ppGVar2;
-		std.lq* plVar3;
+		GSC.GSSimpleMesh** mid;
 		if (a != _Right) {
 			if (cms(_Right) == 0u) {
 				cmt(a);
@@ -18,9 +17,9 @@ internal partial class Module1 {
 				cmv(a, r, (GSC.GSSimpleMesh**)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)cms(_Right) * 4;
 			} else if (cms(_Right) <= cmp(a)) {
-				ppGVar2 = (GSC.GSSimpleMesh**)(*(int*)((byte*)_Right + 12) + (int)(cms(a) * 4u));
-				dki((GSC.GSSimpleMesh**)(*(int*)((byte*)_Right + 12)), ppGVar2, (GSC.GSSimpleMesh**)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dkj(a, ppGVar2, (GSC.GSSimpleMesh**)(*(int*)((byte*)_Right + 16)), (GSC.GSSimpleMesh**)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSSimpleMesh**)(*(int*)((byte*)_Right + 12) + (int)(cms(a) * 4u));
+				dki((GSC.GSSimpleMesh**)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSSimpleMesh**)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dkj(a, mid, (GSC.GSSimpleMesh**)(*(int*)((byte*)_Right + 16)), (GSC.GSSimpleMesh**)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					cmv(a, (GSC.GSSimpleMesh**)(*(int*)((byte*)a + 12)), (GSC.GSSimpleMesh**)(*(int*)((byte*)a + 16)));
@@ -30,13 +29,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dkj(a, (GSC.GSSimpleMesh**)(*(int*)((byte*)_Right + 12)), (GSC.GSSimpleMesh**)(*(int*)((byte*)_Right + 16)), (GSC.GSSimpleMesh**)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.lr* cdk(std.lr* a, std.lr* _Right) {
-		GSC.GSMaterial** ppGVar2;
-		std.lr* plVar3;
+		GSC.GSMaterial** mid;
 		if (a != _Right) {
 			if (cne(_Right) == 0u) {
 				cnf(a);
@@ -45,9 +42,9 @@ internal partial class Module1 {
 				cnh(a, r, (GSC.GSMaterial**)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)cne(_Right) * 4;
 			} else if (cne(_Right) <= cnb(a)) {
-				ppGVar2 = (GSC.GSMaterial**)(*(int*)((byte*)_Right + 12) + (int)(cne(a) * 4u));
-				dkl((GSC.GSMaterial**)(*(int*)((byte*)_Right + 12)), ppGVar2, (GSC.GSMaterial**)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dkm(a, ppGVar2, (GSC.GSMaterial**)(*(int*)((byte*)_Right + 16)), (GSC.GSMaterial**)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSMaterial**)(*(int*)((byte*)_Right + 12) + (int)(cne(a) * 4u));
+				dkl((GSC.GSMaterial**)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSMaterial**)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dkm(a, mid, (GSC.GSMaterial**)(*(int*)((byte*)_Right + 16)), (GSC.GSMaterial**)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					cnh(a, (GSC.GSMaterial**)(*(int*)((byte*)a + 12)), (GSC.GSMaterial**)(*(int*)((byte*)a + 16)));
@@ -57,13 +54,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dkm(a, (GSC.GSMaterial**)(*(int*)((byte*)_Right + 12)), (GSC.GSMaterial**)(*(int*)((byte*)_Right + 16)), (GSC.GSMaterial**)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.ih* cdn(std.ih* a, std.ih* _Right) {
-		GSC.GSGeometry** ppGVar2;
-		std.ih* plVar3;
+		GSC.GSGeometry** mid;
 		if (a != _Right) {
 			if (bqt(_Right) == 0u) {
 				cnp(a);
@@ -72,9 +67,9 @@ internal partial class Module1 {
 				cnr(a, r, (GSC.GSGeometry**)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)bqt(_Right) * 4;
 			} else if (bqt(_Right) <= cnn(a)) {
-				ppGVar2 = (GSC.GSGeometry**)(*(int*)((byte*)_Right + 12) + (int)(bqt(a) * 4u));
-				dko((GSC.GSGeometry**)(*(int*)((byte*)_Right + 12)), ppGVar2, (GSC.GSGeometry**)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dkp(a, ppGVar2, (GSC.GSGeometry**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeometry**)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSGeometry**)(*(int*)((byte*)_Right + 12) + (int)(bqt(a) * 4u));
+				dko((GSC.GSGeometry**)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSGeometry**)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dkp(a, mid, (GSC.GSGeometry**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeometry**)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					cnr(a, (GSC.GSGeometry**)(*(int*)((byte*)a + 12)), (GSC.GSGeometry**)(*(int*)((byte*)a + 16)));
@@ -84,13 +79,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dkp(a, (GSC.GSGeometry**)(*(int*)((byte*)_Right + 12)), (GSC.GSGeometry**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeometry**)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.ls* cdz(std.ls* a, std.ls* _Right) {
-		GSC.GSGeoEntity** ppGVar2;
-		std.ls* plVar3;
+		GSC.GSGeoEntity** mid;
 		if (a != _Right) {
 			if (cow(_Right) == 0u) {
 				cox(a);
@@ -99,9 +92,9 @@ internal partial class Module1 {
 				coz(a, r, (GSC.GSGeoEntity**)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)cow(_Right) * 4;
 			} else if (cow(_Right) <= cot(a)) {
-				ppGVar2 = (GSC.GSGeoEntity**)(*(int*)((byte*)_Right + 12) + (int)(cow(a) * 4u));
-				dkx((GSC.GSGeoEntity**)(*(int*)((byte*)_Right + 12)), ppGVar2, (GSC.GSGeoEntity**)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dky(a, ppGVar2, (GSC.GSGeoEntity**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeoEntity**)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSGeoEntity**)(*(int*)((byte*)_Right + 12) + (int)(cow(a) * 4u));
+				dkx((GSC.GSGeoEntity**)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSGeoEntity**)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dky(a, mid, (GSC.GSGeoEntity**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeoEntity**)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					coz(a, (GSC.GSGeoEntity**)(*(int*)((byte*)a + 12)), (GSC.GSGeoEntity**)(*(int*)((byte*)a + 16)));
@@ -111,13 +104,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dky(a, (GSC.GSGeoEntity**)(*(int*)((byte*)_Right + 12)), (GSC.GSGeoEntity**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeoEntity**)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.lt* cec(std.lt* a, std.lt* _Right) {
-		GSC.GSGeoPowerLineNode** ppGVar2;
-		std.lt* plVar3;
+		GSC.GSGeoPowerLineNode** mid;
 		if (a != _Right) {
 			if (cpf(_Right) == 0u) {
 				cpg(a);
@@ -126,9 +117,9 @@ internal partial class Module1 {
 				cpi(a, r, (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)cpf(_Right) * 4;
 			} else if (cpf(_Right) <= cpc(a)) {
-				ppGVar2 = (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)_Right + 12) + (int)(cpf(a) * 4u));
-				dla((GSC.GSGeoPowerLineNode**)(*(int*)((byte*)_Right + 12)), ppGVar2, (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dlb(a, ppGVar2, (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)_Right + 12) + (int)(cpf(a) * 4u));
+				dla((GSC.GSGeoPowerLineNode**)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dlb(a, mid, (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					cpi(a, (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)a + 12)), (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)a + 16)));
@@ -138,13 +129,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dlb(a, (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)_Right + 12)), (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeoPowerLineNode**)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.lu* cef(std.lu* a, std.lu* _Right) {
-		GSC.GSGeoPowerLineLink** ppGVar2;
-		std.lu* plVar3;
+		GSC.GSGeoPowerLineLink** mid;
 		if (a != _Right) {
 			if (cpr(_Right) == 0u) {
 				cps(a);
@@ -153,9 +142,9 @@ internal partial class Module1 {
 				cpu(a, r, (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)cpr(_Right) * 4;
 			} else if (cpr(_Right) <= cpo(a)) {
-				ppGVar2 = (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)_Right + 12) + (int)(cpr(a) * 4u));
-				dld((GSC.GSGeoPowerLineLink**)(*(int*)((byte*)_Right + 12)), ppGVar2, (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dle(a, ppGVar2, (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)_Right + 12) + (int)(cpr(a) * 4u));
+				dld((GSC.GSGeoPowerLineLink**)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dle(a, mid, (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					cpu(a, (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)a + 12)), (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)a + 16)));
@@ -165,13 +154,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dle(a, (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)_Right + 12)), (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)_Right + 16)), (GSC.GSGeoPowerLineLink**)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.hz* cei(std.hz* a, std.hz* _Right) {
-		GSC.GSSFrameAnimationFrag** ppGVar2;
-		std.hz* plVar3;
+		GSC.GSSFrameAnimationFrag** mid;
 		if (a != _Right) {
 			if (bqh(_Right) == 0u) {
 				cqd(a);
@@ -180,9 +167,9 @@ internal partial class Module1 {
 				cqf(a, r, (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)bqh(_Right) * 4;
 			} else if (bqh(_Right) <= cqa(a)) {
-				ppGVar2 = (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)_Right + 12) + (int)(bqh(a) * 4u));
-				dlg((GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)_Right + 12)), ppGVar2, (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dlh(a, ppGVar2, (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)_Right + 16)), (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)_Right + 12) + (int)(bqh(a) * 4u));
+				dlg((GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dlh(a, mid, (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)_Right + 16)), (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					cqf(a, (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)a + 12)), (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)a + 16)));
@@ -192,13 +179,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dlh(a, (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)_Right + 12)), (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)_Right + 16)), (GSC.GSSFrameAnimationFrag**)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.lv* ceo(std.lv* a, std.lv* _Right) {
-		GSC.GSString* pGVar2;
-		std.lv* plVar3;
+		GSC.GSString* mid;
 		if (a != _Right) {
 			if (cqv(_Right) == 0u) {
 				cqw(a);
@@ -207,9 +192,9 @@ internal partial class Module1 {
 				cqy(a, r, (GSC.GSString*)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)cqv(_Right) * 32;
 			} else if (cqv(_Right) <= cqs(a)) {
-				pGVar2 = (GSC.GSString*)(*(int*)((byte*)_Right + 12) + (int)(cqv(a) * 32u));
-				dll((GSC.GSString*)(*(int*)((byte*)_Right + 12)), pGVar2, (GSC.GSString*)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dlm(a, pGVar2, (GSC.GSString*)(*(int*)((byte*)_Right + 16)), (GSC.GSString*)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSString*)(*(int*)((byte*)_Right + 12) + (int)(cqv(a) * 32u));
+				dll((GSC.GSString*)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSString*)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dlm(a, mid, (GSC.GSString*)(*(int*)((byte*)_Right + 16)), (GSC.GSString*)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					cqy(a, (GSC.GSString*)(*(int*)((byte*)a + 12)), (GSC.GSString*)(*(int*)((byte*)a + 16)));
@@ -219,13 +204,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dlm(a, (GSC.GSString*)(*(int*)((byte*)_Right + 12)), (GSC.GSString*)(*(int*)((byte*)_Right + 16)), (GSC.GSString*)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.lw* cer(std.lw* a, std.lw* _Right) {
-		GSC.GSSPluginElem* pGVar2;
-		std.lw* plVar3;
+		GSC.GSSPluginElem* mid;
 		if (a != _Right) {
 			if (crh(_Right) == 0u) {
 				cri(a);
@@ -234,9 +217,9 @@ internal partial class Module1 {
 				crk(a, r, (GSC.GSSPluginElem*)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)crh(_Right) * 40;
 			} else if (crh(_Right) <= cre(a)) {
-				pGVar2 = (GSC.GSSPluginElem*)(*(int*)((byte*)_Right + 12) + (int)(crh(a) * 40u));
-				dlo((GSC.GSSPluginElem*)(*(int*)((byte*)_Right + 12)), pGVar2, (GSC.GSSPluginElem*)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dlp(a, pGVar2, (GSC.GSSPluginElem*)(*(int*)((byte*)_Right + 16)), (GSC.GSSPluginElem*)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSSPluginElem*)(*(int*)((byte*)_Right + 12) + (int)(crh(a) * 40u));
+				dlo((GSC.GSSPluginElem*)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSSPluginElem*)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dlp(a, mid, (GSC.GSSPluginElem*)(*(int*)((byte*)_Right + 16)), (GSC.GSSPluginElem*)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					crk(a, (GSC.GSSPluginElem*)(*(int*)((byte*)a + 12)), (GSC.GSSPluginElem*)(*(int*)((byte*)a + 16)));
@@ -246,13 +229,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dlp(a, (GSC.GSSPluginElem*)(*(int*)((byte*)_Right + 12)), (GSC.GSSPluginElem*)(*(int*)((byte*)_Right + 16)), (GSC.GSSPluginElem*)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.lx* ceu(std.lx* a, std.lx* _Right) {
-		GSC.GSDataset** ppGVar2;
-		std.lx* plVar3;
+		GSC.GSDataset** mid;
 		if (a != _Right) {
 			if (crt(_Right) == 0u) {
 				cru(a);
@@ -261,9 +242,9 @@ internal partial class Module1 {
 				crw(a, r, (GSC.GSDataset**)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)crt(_Right) * 4;
 			} else if (crt(_Right) <= crq(a)) {
-				ppGVar2 = (GSC.GSDataset**)(*(int*)((byte*)_Right + 12) + (int)(crt(a) * 4u));
-				dlr((GSC.GSDataset**)(*(int*)((byte*)_Right + 12)), ppGVar2, (GSC.GSDataset**)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dls(a, ppGVar2, (GSC.GSDataset**)(*(int*)((byte*)_Right + 16)), (GSC.GSDataset**)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSDataset**)(*(int*)((byte*)_Right + 12) + (int)(crt(a) * 4u));
+				dlr((GSC.GSDataset**)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSDataset**)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dls(a, mid, (GSC.GSDataset**)(*(int*)((byte*)_Right + 16)), (GSC.GSDataset**)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					crw(a, (GSC.GSDataset**)(*(int*)((byte*)a + 12)), (GSC.GSDataset**)(*(int*)((byte*)a + 16)));
@@ -273,13 +254,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dls(a, (GSC.GSDataset**)(*(int*)((byte*)_Right + 12)), (GSC.GSDataset**)(*(int*)((byte*)_Right + 16)), (GSC.GSDataset**)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.ly* cex(std.ly* a, std.ly* _Right) {
-		GSC.GSDataSource** ppGVar2;
-		std.ly* plVar3;
+		GSC.GSDataSource** mid;
 		if (a != _Right) {
 			if (csf(_Right) == 0u) {
 				csg(a);
@@ -288,9 +267,9 @@ internal partial class Module1 {
 				csi(a, r, (GSC.GSDataSource**)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)csf(_Right) * 4;
 			} else if (csf(_Right) <= csc(a)) {
-				ppGVar2 = (GSC.GSDataSource**)(*(int*)((byte*)_Right + 12) + (int)(csf(a) * 4u));
-				dlu((GSC.GSDataSource**)(*(int*)((byte*)_Right + 12)), ppGVar2, (GSC.GSDataSource**)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dlv(a, ppGVar2, (GSC.GSDataSource**)(*(int*)((byte*)_Right + 16)), (GSC.GSDataSource**)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSDataSource**)(*(int*)((byte*)_Right + 12) + (int)(csf(a) * 4u));
+				dlu((GSC.GSDataSource**)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSDataSource**)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dlv(a, mid, (GSC.GSDataSource**)(*(int*)((byte*)_Right + 16)), (GSC.GSDataSource**)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					csi(a, (GSC.GSDataSource**)(*(int*)((byte*)a + 12)), (GSC.GSDataSource**)(*(int*)((byte*)a + 16)));
@@ -300,13 +279,11 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dlv(a, (GSC.GSDataSource**)(*(int*)((byte*)_Right + 12)), (GSC.GSDataSource**)(*(int*)((byte*)_Right + 16)), (GSC.GSDataSource**)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe std.gf* cfb(std.gf* a, std.gf* _Right) {
-		GSC.GSTextureParam* pGVar2;
-		std.gf* plVar3;
+		GSC.GSTextureParam* mid;
 		if (a != _Right) {
 			if (bjx(_Right) == 0u) {
 				csv(a);
@@ -315,9 +292,9 @@ internal partial class Module1 {
 				bku(a, r, (GSC.GSTextureParam*)(*(int*)((byte*)a + 16)));
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12) + (int)bjx(_Right) * 44;
 			} else if (bjx(_Right) <= bkn(a)) {
-				pGVar2 = (GSC.GSTextureParam*)(*(int*)((byte*)_Right + 12) + (int)(bjx(a) * 44u));
-				bjv((GSC.GSTextureParam*)(*(int*)((byte*)_Right + 12)), pGVar2, (GSC.GSTextureParam*)(*(int*)((byte*)a + 12)));
-				*(int*)((byte*)a + 16) = (int)dlz(a, pGVar2, (GSC.GSTextureParam*)(*(int*)((byte*)_Right + 16)), (GSC.GSTextureParam*)(*(int*)((byte*)a + 16)));
+				mid = (GSC.GSTextureParam*)(*(int*)((byte*)_Right + 12) + (int)(bjx(a) * 44u));
+				bjv((GSC.GSTextureParam*)(*(int*)((byte*)_Right + 12)), mid, (GSC.GSTextureParam*)(*(int*)((byte*)a + 12)));
+				*(int*)((byte*)a + 16) = (int)dlz(a, mid, (GSC.GSTextureParam*)(*(int*)((byte*)_Right + 16)), (GSC.GSTextureParam*)(*(int*)((byte*)a + 16)));
 			} else {
 				if (*(int*)((byte*)a + 12) != 0) {
 					bku(a, (GSC.GSTextureParam*)(*(int*)((byte*)a + 12)), (GSC.GSTextureParam*)(*(int*)((byte*)a + 16)));
@@ -327,8 +304,7 @@ internal partial class Module1 {
 					*(int*)((byte*)a + 16) = (int)dlz(a, (GSC.GSTextureParam*)(*(int*)((byte*)_Right + 12)), (GSC.GSTextureParam*)(*(int*)((byte*)_Right + 16)), (GSC.GSTextureParam*)(*(int*)((byte*)a + 12)));
 			}
 		}
-		plVar3 = a;
-		return plVar3;
+		return a;
 	}
 	
 	internal static unsafe void cfc(std.md* a) {
@@ -544,31 +520,27 @@ internal partial class Module1 {
 	}
 	
 	internal static unsafe uint chd(std.lj* a) {
-		int uVar1;
+		int capacity;
 		if (*(int*)((byte*)a + 12) == 0) {
-			uVar1 = 0;
+			capacity = 0;
 		} else {
-			uVar1 = *(int*)((byte*)a + 20) - *(int*)((byte*)a + 12);
+			capacity = *(int*)((byte*)a + 20) - *(int*)((byte*)a + 12);
 		}
-		uint uVar2 = (uint)uVar1;
-		return uVar2;
+		return (uint)capacity;
 	}
 	
 	internal static unsafe std.cn* che(std.lj* a, std.cn* b) {
 		daa(b, (byte*)(*(int*)((byte*)a + 12)), (std._Container_base_aux*)a);
-		std.cn* plVar1 = b;
-		return plVar1;
+		return b;
 	}
 	
 	internal static unsafe std.cn* chf(std.lj* a, std.cn* b) {
 		daa(b, (byte*)(*(int*)((byte*)a + 16)), (std._Container_base_aux*)a);
-		std.cn* plVar1 = b;
-		return plVar1;
+		return b;
 	}
 	
 	internal static unsafe uint chg(std.lj* a) {
-		uint uVar1 = (uint)(*(int*)((byte*)a + 16) - *(int*)((byte*)a + 12));
-		return uVar1;
+		return (uint)(*(int*)((byte*)a + 16) - *(int*)((byte*)a + 12));
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -576,9 +548,9 @@ internal partial class Module1 {
 		*(int*)((byte*)a + 12) = 0;
 		*(int*)((byte*)a + 16) = 0;
 		*(int*)((byte*)a + 20) = 0;
-		bool local_18;
+		bool bought;
 		if (_Capacity == 0u) {
-			local_18 = false;
+			bought = false;
 		} else {
 			if (csx(a) < _Capacity) {
 				csz();
@@ -587,9 +559,9 @@ internal partial class Module1 {
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12);
 				*(int*)((byte*)a + 20) = *(int*)((byte*)a + 12) + (int)_Capacity;
 			}
-			local_18 = true;
+			bought = true;
 		}
-		return local_18;
+		return bought;
 	}
 	
 	internal static unsafe void chj(std.lj* a, byte* _First, byte* _Last) {
@@ -611,36 +583,32 @@ internal partial class Module1 {
 		return a;
 	}
 	
-	internal static unsafe void cho(std.ma* a, byte* _Ptr, uint __unnamed001) {
+	internal static unsafe void cho(std.ma* a, byte* _Ptr, uint _Count) {
 		delete(_Ptr);
 	}
 	
 	internal static unsafe uint chp(std.lk* a) {
-		int uVar1;
+		int capacity;
 		if (*(int*)((byte*)a + 12) == 0) {
-			uVar1 = 0;
+			capacity = 0;
 		} else {
-			uVar1 = *(int*)((byte*)a + 20) - *(int*)((byte*)a + 12) >> 1;
+			capacity = *(int*)((byte*)a + 20) - *(int*)((byte*)a + 12) >> 1;
 		}
-		uint uVar2 = (uint)uVar1;
-		return uVar2;
+		return (uint)capacity;
 	}
 	
 	internal static unsafe std.co* chq(std.lk* a, std.co* b) {
 		dab(b, (ushort*)(*(int*)((byte*)a + 12)), (std._Container_base_aux*)a);
-		std.co* plVar1 = b;
-		return plVar1;
+		return b;
 	}
 	
 	internal static unsafe std.co* chr(std.lk* a, std.co* b) {
 		dab(b, (ushort*)(*(int*)((byte*)a + 16)), (std._Container_base_aux*)a);
-		std.co* plVar1 = b;
-		return plVar1;
+		return b;
 	}
 	
 	internal static unsafe uint chs(std.lk* a) {
-		uint uVar1 = (uint)(*(int*)((byte*)a + 16) - *(int*)((byte*)a + 12) >> 1);
-		return uVar1;
+		return (uint)(*(int*)((byte*)a + 16) - *(int*)((byte*)a + 12) >> 1);
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -648,9 +616,9 @@ internal partial class Module1 {
 		*(int*)((byte*)a + 12) = 0;
 		*(int*)((byte*)a + 16) = 0;
 		*(int*)((byte*)a + 20) = 0;
-		bool local_18;
+		bool bought;
 		if (_Capacity == 0u) {
-			local_18 = false;
+			bought = false;
 		} else {
 			if (ctc(a) < _Capacity) {
 				cte();
@@ -659,9 +627,9 @@ internal partial class Module1 {
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12);
 				*(int*)((byte*)a + 20) = *(int*)((byte*)a + 12) + (int)_Capacity * 2;
 			}
-			local_18 = true;
+			bought = true;
 		}
-		return local_18;
+		return bought;
 	}
 	
 	internal static unsafe void chv(std.lk* a, ushort* _First, ushort* _Last) {
@@ -683,36 +651,32 @@ internal partial class Module1 {
 		return a;
 	}
 	
-	internal static unsafe void cia(std.me* a, ushort* _Ptr, uint __unnamed001) {
+	internal static unsafe void cia(std.me* a, ushort* _Ptr, uint _Count) {
 		delete(_Ptr);
 	}
 	
 	internal static unsafe uint cib(std.ll* a) {
-		int uVar1;
+		int capacity;
 		if (*(int*)((byte*)a + 12) == 0) {
-			uVar1 = 0;
+			capacity = 0;
 		} else {
-			uVar1 = (*(int*)((byte*)a + 20) - *(int*)((byte*)a + 12)) / 40;
+			capacity = (*(int*)((byte*)a + 20) - *(int*)((byte*)a + 12)) / 40;
 		}
-		uint uVar2 = (uint)uVar1;
-		return uVar2;
+		return (uint)capacity;
 	}
 	
 	internal static unsafe std.cp* cic(std.ll* a, std.cp* b) {
 		dac(b, (GSC.GSGridLevelInfo*)(*(int*)((byte*)a + 12)), (std._Container_base_aux*)a);
-		std.cp* plVar1 = b;
-		return plVar1;
+		return b;
 	}
 	
 	internal static unsafe std.cp* cid(std.ll* a, std.cp* b) {
 		dac(b, (GSC.GSGridLevelInfo*)(*(int*)((byte*)a + 16)), (std._Container_base_aux*)a);
-		std.cp* plVar1 = b;
-		return plVar1;
+		return b;
 	}
 	
 	internal static unsafe uint cie(std.ll* a) {
-		uint uVar1 = (uint)((*(int*)((byte*)a + 16) - *(int*)((byte*)a + 12)) / 40);
-		return uVar1;
+		return (uint)((*(int*)((byte*)a + 16) - *(int*)((byte*)a + 12)) / 40);
 	}
 	
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -720,9 +684,9 @@ internal partial class Module1 {
 		*(int*)((byte*)a + 12) = 0;
 		*(int*)((byte*)a + 16) = 0;
 		*(int*)((byte*)a + 20) = 0;
-		bool local_18;
+		bool bought;
 		if (_Capacity == 0u) {
-			local_18 = false;
+			bought = false;
 		} else {
 			if (cth(a) < _Capacity) {
 				ctj();
@@ -731,9 +695,9 @@ internal partial class Module1 {
 				*(int*)((byte*)a + 16) = *(int*)((byte*)a + 12);
 				*(int*)((byte*)a + 20) = *(int*)((byte*)a + 12) + (int)_Capacity * 40;
 			}
-			local_18 = true;
+			bought = true;
 		}
-		return local_18;
+		return bought;
 	}
 	
 	internal static unsafe void cih(std.ll* a, GSC.GSGridLevelInfo* _First, GSC.GSGridLevelInfo* _Last) {

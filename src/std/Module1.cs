@@ -2,80 +2,67 @@ internal unsafe partial class Module1
 {
     internal static int* ejq(std.dq* vector)
     {
-        int* last = *(int**)((byte*)vector + 4);
-        return last;
+        return *(int**)((byte*)vector + 4);
     }
 
     internal static GSC.GSSimpleMesh** ejr(std.dr* vector)
     {
-        GSC.GSSimpleMesh** last = *(GSC.GSSimpleMesh***)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSSimpleMesh***)((byte*)vector + 4);
     }
 
     internal static GSC.GSMaterial** ejs(std.ds* vector)
     {
-        GSC.GSMaterial** last = *(GSC.GSMaterial***)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSMaterial***)((byte*)vector + 4);
     }
 
     internal static GSC.GSGeometry** ejt(std.dt* vector)
     {
-        GSC.GSGeometry** last = *(GSC.GSGeometry***)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSGeometry***)((byte*)vector + 4);
     }
 
     internal static GSC.GSGeoEntity** eju(std.eg* vector)
     {
-        GSC.GSGeoEntity** last = *(GSC.GSGeoEntity***)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSGeoEntity***)((byte*)vector + 4);
     }
 
     internal static GSC.GSGeoPowerLineNode** ejv(std.eh* vector)
     {
-        GSC.GSGeoPowerLineNode** last = *(GSC.GSGeoPowerLineNode***)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSGeoPowerLineNode***)((byte*)vector + 4);
     }
 
     internal static GSC.GSGeoPowerLineLink** ejw(std.ei* vector)
     {
-        GSC.GSGeoPowerLineLink** last = *(GSC.GSGeoPowerLineLink***)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSGeoPowerLineLink***)((byte*)vector + 4);
     }
 
     internal static GSC.GSSFrameAnimationFrag** ejx(std.ej* vector)
     {
-        GSC.GSSFrameAnimationFrag** last = *(GSC.GSSFrameAnimationFrag***)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSSFrameAnimationFrag***)((byte*)vector + 4);
     }
 
     internal static GSC.GSString* ejy(std.en* vector)
     {
-        GSC.GSString* last = *(GSC.GSString**)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSString**)((byte*)vector + 4);
     }
 
     internal static GSC.GSSPluginElem* ejz(std.eo* vector)
     {
-        GSC.GSSPluginElem* last = *(GSC.GSSPluginElem**)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSSPluginElem**)((byte*)vector + 4);
     }
 
     internal static GSC.GSDataset** eka(std.ep* vector)
     {
-        GSC.GSDataset** last = *(GSC.GSDataset***)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSDataset***)((byte*)vector + 4);
     }
 
     internal static GSC.GSDataSource** ekb(std.eq* vector)
     {
-        GSC.GSDataSource** last = *(GSC.GSDataSource***)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSDataSource***)((byte*)vector + 4);
     }
 
     internal static GSC.GSTextureParam* ekc(std.eu* vector)
     {
-        GSC.GSTextureParam* last = *(GSC.GSTextureParam**)((byte*)vector + 4);
-        return last;
+        return *(GSC.GSTextureParam**)((byte*)vector + 4);
     }
 
 }
