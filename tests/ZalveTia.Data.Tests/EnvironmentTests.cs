@@ -6,7 +6,7 @@ namespace ZalveTia.Data.Tests;
 
 public class EnvironmentTests
 {
-    [Fact] // job 15
+    [Fact]
     public void ZeroToleranceStartsAtItsDefaultsAndCanBeSet()
     {
         Assert.Equal((1E-10, -1E-10), (ZalveTia.Data.Environment.DefaultMaxEqualZeroPrecision, ZalveTia.Data.Environment.DefaultMinEqualZeroPrecision));
@@ -25,7 +25,7 @@ public class EnvironmentTests
         }
     }
 
-    [Fact] // job 16
+    [Fact]
     public void PipelineParamKeepsWhatItIsGiven()
     {
         var param = new GSOPipelineParam("gas", 0.3, Color.Yellow, 16, 8);

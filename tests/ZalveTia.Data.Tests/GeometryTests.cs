@@ -37,7 +37,7 @@ public unsafe class GeometryTests
         return dir;
     }
 
-    [Fact] // job 5
+    [Fact]
     public void NewMarkersHaveEmptyText()
     {
         using var marker = new GSOGeoMarker();
@@ -47,7 +47,7 @@ public unsafe class GeometryTests
         Assert.Equal("", dynamicMarker.Text);
     }
 
-    [Fact] // job 6
+    [Fact]
     public void WaterKeepsItsWaveSettings()
     {
         using var water = new GSOGeoWater
@@ -57,7 +57,7 @@ public unsafe class GeometryTests
             (water.WaveSpeedX, water.WaveSpeedY, water.WaveWidth, water.LightType, water.ReflectSky, water.UseWaveLOD));
     }
 
-    [Fact] // job 7
+    [Fact]
     public void FrameAnimationLoadsItsMd2Fragments()
     {
         string dir = NewTempDir();
@@ -121,7 +121,7 @@ public unsafe class GeometryTests
         Assert.Equal(0, animation.AnimationFragNum);
     }
 
-    [Fact] // job 8
+    [Fact]
     public void DynamicRouteHoldsItsActorAndRoute()
     {
         using var dynamicRoute = new GSOGeoDynamicRoute();

@@ -30,7 +30,7 @@ public unsafe class ParticleTests
         return (p->m_fR, p->m_fG, p->m_fB, p->m_fA);
     }
 
-    [Fact] // job 10
+    [Fact]
     public void ParticleEffectListsItsEmitters()
     {
         using var particle = new GSOGeoParticle();
@@ -71,7 +71,7 @@ public unsafe class ParticleTests
         Assert.Equal(5f, Assert.IsType<GSOSphereParticleEmitter>(particle.GetEmitterAt(4)).InnerRadius);
     }
 
-    [Fact] // job 11
+    [Fact]
     public void EmittersTakeTheirShapes()
     {
         using var point = new GSOPointParticleEmitter { Position = new GSOPoint3d(1, 2, 3) };
@@ -90,7 +90,7 @@ public unsafe class ParticleTests
         Assert.Equal((6f, 1f, 10f, 20f), (sphere.OuterRadius, sphere.InnerRadius, sphere.StartAngle, sphere.EndAngle));
     }
 
-    [Fact] // job 12
+    [Fact]
     public void EffectorsTakeTheirSettings()
     {
         using var move = new GSOMoveParticleEffector { StartAcceleration = 1.5f, EndAcceleration = -2f, AngleXZ = 45, AngleXY = 30 };

@@ -12,7 +12,7 @@ public unsafe class PowerLineTests
         return line;
     }
 
-    [Fact] // job 9
+    [Fact]
     public void PowerLineJoinsItsNodesWithStyledLinks()
     {
         using var line = LineOf(3);

@@ -4,7 +4,7 @@ namespace ZalveTia.Data.Tests;
 
 public class SolidTests
 {
-    [Fact] // job 1
+    [Fact]
     public void PrimitiveSolidsKeepTheirSizes()
     {
         using var cylinder = new GSOGeoCylinderEntity { Radius = 2.5, Length = 10, Slices = 24 };
@@ -26,7 +26,7 @@ public class SolidTests
         Assert.Equal((6.0, 4.0, 2.0, 8, 14), (ellipsoid.XRadius, ellipsoid.YRadius, ellipsoid.ZRadius, ellipsoid.Stacks, ellipsoid.Slices));
     }
 
-    [Fact] // job 2
+    [Fact]
     public void SectorSolidsKeepTheirRangesAndRadii()
     {
         using var ellipsoid = new GSOGeoRangeEllipsoidEntity
@@ -40,7 +40,7 @@ public class SolidTests
         Assert.Equal((5.0, 1.0, 15.0, 180.0), (frustum.BottomXRadius, frustum.TopYRadius, frustum.StartAngle, frustum.EndAngle));
     }
 
-    [Fact] // job 3
+    [Fact]
     public void EveryGeometryClonesToAnIndependentCopyOfItsClass()
     {
         Clones.Check(new GSOGeoCylinderEntity { Radius = 3 }, g => g.Clone(), g => g.Radius, g => g.Radius = 7);
@@ -85,7 +85,7 @@ public class SolidTests
         Clones.CheckClass(new GSOGeoDynamicImagePolygon3D(), g => g.Clone());
     }
 
-    [Fact] // job 4
+    [Fact]
     public void NewEntityReadsTheEngineStartingPlacement()
     {
         using var entity = new GSOGeoBoxEntity();

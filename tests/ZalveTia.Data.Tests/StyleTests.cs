@@ -12,7 +12,7 @@ public class StyleTests
         Assert.Equal(0.0, point.Z, 9);
     }
 
-    [Fact] // job 13
+    [Fact]
     public void LinePipeAndElecStylesKeepTheirSettings()
     {
         using var line = new GSOLineStyle3D
@@ -32,7 +32,7 @@ public class StyleTests
         Assert.Equal((0.3, 25), (owner.LinkLineStyle.CurveFactor, owner.LinkLineStyle.Segments));
     }
 
-    [Fact] // job 14
+    [Fact]
     public void ExtendedSectionKeepsItsSettingsAndMakesCirclePoints()
     {
         using var style = new GSOExtendSectionLineStyle3D
