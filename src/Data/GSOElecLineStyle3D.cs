@@ -4,18 +4,18 @@ namespace ZalveTia.Data
     {
         public GSOElecLineStyle3D(GSOElecLineStyle3D style3D)
         {
-            bool bException = false;
+            bool bSucceeded = false;
             unsafe
             {
                 try
                 {
                     m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle);
                     m_bDisposable = true;
-                    bException = true;
+                    bSucceeded = true;
                 }
                 finally
                 {
-                    if (!bException)
+                    if (!bSucceeded)
                         base.Dispose(true);
                 }
             }
@@ -23,7 +23,7 @@ namespace ZalveTia.Data
 
         internal unsafe GSOElecLineStyle3D(GSC.GSElecLineStyle3D* pStyle, bool bCloned)
         {
-            bool bException = false;
+            bool bSucceeded = false;
             unsafe
             {
                 try
@@ -32,19 +32,19 @@ namespace ZalveTia.Data
                     {
                         m_pStyle = GSC.MethodsAdapter.gsStyle_clone((GSC.GSStyle*)pStyle);
                         m_bDisposable = true;
-                        bException = true;
+                        bSucceeded = true;
                     }
 
                     else
                     {
                         m_pStyle = (GSC.GSStyle*)pStyle;
                         m_bDisposable = false;
-                        bException = true;
+                        bSucceeded = true;
                     }
                 }
                 finally
                 {
-                    if (!bException)
+                    if (!bSucceeded)
                         base.Dispose(true);
                 }
             }

@@ -9,18 +9,18 @@ namespace ZalveTia.Data
 
         public GSOExtendSectionLineStyle3D(GSOExtendSectionLineStyle3D style3D)
         {
-            bool bException = false;
+            bool bSucceeded = false;
             unsafe
             {
                 try
                 {
                     m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle);
                     m_bDisposable = true;
-                    bException = true;
+                    bSucceeded = true;
                 }
                 finally
                 {
-                    if (!bException)
+                    if (!bSucceeded)
                         base.Dispose(true);
                 }
             }
@@ -28,7 +28,7 @@ namespace ZalveTia.Data
 
         internal unsafe GSOExtendSectionLineStyle3D(GSC.GSExtendSectionLineStyle3D* pStyle, bool bCloned)
         {
-            bool bException = false;
+            bool bSucceeded = false;
             unsafe
             {
                 try
@@ -37,19 +37,19 @@ namespace ZalveTia.Data
                     {
                         m_pStyle = GSC.MethodsAdapter.gsStyle_clone((GSC.GSStyle*)pStyle);
                         m_bDisposable = true;
-                        bException = true;
+                        bSucceeded = true;
                     }
 
                     else
                     {
                         m_pStyle = (GSC.GSStyle*)pStyle;
                         m_bDisposable = false;
-                        bException = true;
+                        bSucceeded = true;
                     }
                 }
                 finally
                 {
-                    if (!bException)
+                    if (!bSucceeded)
                         base.Dispose(true);
                 }
             }

@@ -21,25 +21,25 @@ namespace ZalveTia.Data
 
         internal unsafe GSOGeometry(GSC.GSGeometry* pGeometry, bool bCloned)
         {
-            bool flag = false;
+            bool bSucceeded = false;
             try
             {
                 if (bCloned)
                 {
                     m_pGeometry = GSC.MethodsAdapter.gsGeometry_clone(pGeometry);
                     m_bDisposable = true;
-                    flag = true;
+                    bSucceeded = true;
                 }
                 else
                 {
                     m_pGeometry = pGeometry;
                     m_bDisposable = false;
-                    flag = true;
+                    bSucceeded = true;
                 }
             }
             finally
             {
-                if (!flag)
+                if (!bSucceeded)
                 {
                     Dispose(true);
                 }

@@ -26,16 +26,16 @@ namespace ZalveTia.Data
         //     新GSOLineStyle3D对象由style3D对象进行复制初始化。
         public unsafe GSOLineStyle3D(GSOLineStyle3D style3D)
         {
-            bool flag = false;
+            bool bSucceeded = false;
             try
             {
                 m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle);
                 m_bDisposable = true;
-                flag = true;
+                bSucceeded = true;
             }
             finally
             {
-                if (!flag)
+                if (!bSucceeded)
                 {
                     base.Dispose(true);
                 }
@@ -54,25 +54,25 @@ namespace ZalveTia.Data
         //     若要GSOLineStyle3D对象占有GSLineStyle3D对象指针true,否则false。
         internal unsafe GSOLineStyle3D(GSC.GSLineStyle3D* pStyle, [MarshalAs(UnmanagedType.U1)] bool bCloned)
         {
-            bool flag = false;
+            bool bSucceeded = false;
             try
             {
                 if (bCloned)
                 {
                     m_pStyle = GSC.MethodsAdapter.gsStyle_clone((GSC.GSStyle*)pStyle);
                     m_bDisposable = true;
-                    flag = true;
+                    bSucceeded = true;
                 }
                 else
                 {
                     m_pStyle = (GSC.GSStyle*)pStyle;
                     m_bDisposable = false;
-                    flag = true;
+                    bSucceeded = true;
                 }
             }
             finally
             {
-                if (!flag)
+                if (!bSucceeded)
                 {
                     base.Dispose(true);
                 }

@@ -13,18 +13,18 @@ namespace ZalveTia.Data
 
         public GSOPipeLineStyle3D(GSOPipeLineStyle3D style3D)
         {
-            bool bException = false;
+            bool bSucceeded = false;
             unsafe
             {
                 try
                 {
                     m_pStyle = GSC.MethodsAdapter.gsStyle_clone(style3D.gscHandle);
                     m_bDisposable = true;
-                    bException = true;
+                    bSucceeded = true;
                 }
                 finally
                 {
-                    if (!bException)
+                    if (!bSucceeded)
                         base.Dispose(true);
                 }
             }
@@ -32,7 +32,7 @@ namespace ZalveTia.Data
 
         internal unsafe GSOPipeLineStyle3D(GSC.GSPipeLineStyle3D* pStyle, bool bCloned)
         {
-            bool bException = false;
+            bool bSucceeded = false;
             unsafe
             {
                 try
@@ -41,19 +41,19 @@ namespace ZalveTia.Data
                     {
                         m_pStyle = GSC.MethodsAdapter.gsStyle_clone((GSC.GSStyle*)pStyle);
                         m_bDisposable = true;
-                        bException = true;
+                        bSucceeded = true;
                     }
 
                     else
                     {
                         m_pStyle = (GSC.GSStyle*)pStyle;
                         m_bDisposable = false;
-                        bException = true;
+                        bSucceeded = true;
                     }
                 }
                 finally
                 {
-                    if (!bException)
+                    if (!bSucceeded)
                         base.Dispose(true);
                 }
             }

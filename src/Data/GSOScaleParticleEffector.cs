@@ -12,16 +12,16 @@ namespace ZalveTia.Data
 
 		public unsafe GSOScaleParticleEffector(GSOScaleParticleEffector effector)
 		{
-			bool flag = false;
+			bool bSucceeded = false;
 			try
 			{
 				this.m_pParticleEffector = GSC.DupGSParticleEffector(effector.gscHandle);
 				this.m_bDisposable = true;
-				flag = true;
+				bSucceeded = true;
 			}
 			finally
 			{
-				if (!flag)
+				if (!bSucceeded)
 				{
 					base.Dispose(true);
 				}
@@ -30,25 +30,25 @@ namespace ZalveTia.Data
 
 		internal unsafe GSOScaleParticleEffector(GSC.GSScaleParticleEffector* pEffector, bool bCloned)
 		{
-			bool flag = false;
+			bool bSucceeded = false;
 			try
 			{
 				if (bCloned)
 				{
 					this.m_pParticleEffector = GSC.DupGSParticleEffector((GSC.GSParticleEffector*)pEffector);
 					this.m_bDisposable = true;
-					flag = true;
+					bSucceeded = true;
 				}
 				else
 				{
 					this.m_pParticleEffector = (GSC.GSParticleEffector*)pEffector;
 					this.m_bDisposable = false;
-					flag = true;
+					bSucceeded = true;
 				}
 			}
 			finally
 			{
-				if (!flag)
+				if (!bSucceeded)
 				{
 					base.Dispose(true);
 				}
