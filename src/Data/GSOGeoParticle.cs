@@ -11,19 +11,19 @@ namespace ZalveTia.Data
 
         internal unsafe GSOGeoParticle(GSC.GSGeoFXParticle* pParticle, bool bCloned) : base((GSC.GSGeoFX*)pParticle, bCloned) { }
 
-        public unsafe void AddEmitter(GSOParticleEmitter color)
+        public unsafe void AddEmitter(GSOParticleEmitter emitter)
         {
             if (base.m_pGeometry != null)
             {
-                Module1.pgsFXParticleAppendEmitter((GSC.GSGeoFXParticle*) base.m_pGeometry, color.gscHandle);
+                Module1.pgsFXParticleAppendEmitter((GSC.GSGeoFXParticle*) base.m_pGeometry, emitter.gscHandle);
             }
         }
 
-        public unsafe void InsertEmitterAt(int nIndex, GSOParticleEmitter effector)
+        public unsafe void InsertEmitterAt(int nIndex, GSOParticleEmitter emitter)
         {
             if (base.m_pGeometry != null)
             {
-                Module1.pgsFXParticleInsertEmitter((GSC.GSGeoFXParticle*) base.m_pGeometry, nIndex, effector.gscHandle);
+                Module1.pgsFXParticleInsertEmitter((GSC.GSGeoFXParticle*) base.m_pGeometry, nIndex, emitter.gscHandle);
             }
         }
 
