@@ -48,9 +48,8 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    int count = GSC.MethodsAdapter.gsGeoPowerLineLink_getLinkLineCount(
+                    return GSC.MethodsAdapter.gsGeoPowerLineLink_getLinkLineCount(
                         (GSC.GSGeoPowerLineLink*)m_pGeometry);
-                    return count;
                 }
             }
         }

@@ -18,9 +18,8 @@ namespace ZalveTia.Data
             {
                 unsafe
                 {
-                    int count = GSC.MethodsAdapter.gsGeoPowerLineNode_getNodeEntityCount(
+                    return GSC.MethodsAdapter.gsGeoPowerLineNode_getNodeEntityCount(
                         (GSC.GSGeoPowerLineNode*)m_pGeometry);
-                    return count;
                 }
             }
         }
