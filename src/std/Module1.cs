@@ -2,67 +2,80 @@ internal unsafe partial class Module1
 {
     internal static int* ejq(std.dq* vector)
     {
-        return *(int**)((byte*)vector + 4);
+        int* last = *(int**)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSSimpleMesh** ejr(std.dr* vector)
     {
-        return *(GSC.GSSimpleMesh***)((byte*)vector + 4);
+        GSC.GSSimpleMesh** last = *(GSC.GSSimpleMesh***)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSMaterial** ejs(std.ds* vector)
     {
-        return *(GSC.GSMaterial***)((byte*)vector + 4);
+        GSC.GSMaterial** last = *(GSC.GSMaterial***)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSGeometry** ejt(std.dt* vector)
     {
-        return *(GSC.GSGeometry***)((byte*)vector + 4);
+        GSC.GSGeometry** last = *(GSC.GSGeometry***)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSGeoEntity** eju(std.eg* vector)
     {
-        return *(GSC.GSGeoEntity***)((byte*)vector + 4);
+        GSC.GSGeoEntity** last = *(GSC.GSGeoEntity***)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSGeoPowerLineNode** ejv(std.eh* vector)
     {
-        return *(GSC.GSGeoPowerLineNode***)((byte*)vector + 4);
+        GSC.GSGeoPowerLineNode** last = *(GSC.GSGeoPowerLineNode***)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSGeoPowerLineLink** ejw(std.ei* vector)
     {
-        return *(GSC.GSGeoPowerLineLink***)((byte*)vector + 4);
+        GSC.GSGeoPowerLineLink** last = *(GSC.GSGeoPowerLineLink***)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSSFrameAnimationFrag** ejx(std.ej* vector)
     {
-        return *(GSC.GSSFrameAnimationFrag***)((byte*)vector + 4);
+        GSC.GSSFrameAnimationFrag** last = *(GSC.GSSFrameAnimationFrag***)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSString* ejy(std.en* vector)
     {
-        return *(GSC.GSString**)((byte*)vector + 4);
+        GSC.GSString* last = *(GSC.GSString**)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSSPluginElem* ejz(std.eo* vector)
     {
-        return *(GSC.GSSPluginElem**)((byte*)vector + 4);
+        GSC.GSSPluginElem* last = *(GSC.GSSPluginElem**)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSDataset** eka(std.ep* vector)
     {
-        return *(GSC.GSDataset***)((byte*)vector + 4);
+        GSC.GSDataset** last = *(GSC.GSDataset***)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSDataSource** ekb(std.eq* vector)
     {
-        return *(GSC.GSDataSource***)((byte*)vector + 4);
+        GSC.GSDataSource** last = *(GSC.GSDataSource***)((byte*)vector + 4);
+        return last;
     }
 
     internal static GSC.GSTextureParam* ekc(std.eu* vector)
     {
-        return *(GSC.GSTextureParam**)((byte*)vector + 4);
+        GSC.GSTextureParam* last = *(GSC.GSTextureParam**)((byte*)vector + 4);
+        return last;
     }
 
 }
